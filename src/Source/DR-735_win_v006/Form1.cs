@@ -1,0 +1,520 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Text;
+using System.Windows.Forms;
+using System.IO;
+using System.Text.RegularExpressions;
+using System.Runtime.CompilerServices;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace DR735_win
+{
+    public partial class Form1 : Form
+    {
+        public enum csv
+        {
+            serial,
+            freq,
+            cname,
+            sfreq,
+            shift,
+            subtone,
+            tenc,
+            tdec,
+            dcs,
+            power,
+            bcl,
+            wave,
+            hetero,
+            bell,
+            dcsOff,
+            color0,
+            color1,
+            color2,
+            bank,
+            pch,
+            skip,
+            pri
+        }
+        
+        public enum cell
+        {
+            freq,
+            chstep,
+            cname,
+            sfreq,
+            shift,
+            subtone,
+            tenc,
+            tdec,
+            dcs,
+            power,
+            bcl,
+            wave,
+            hetero,
+            bell,
+            dcsOff,
+            color0,
+            color1,
+            color2,
+            bank,
+            pch,
+            skip,
+            pri
+        }
+
+        private void ImportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            System.Text.Encoding sjisEnc = System.Text.Encoding.GetEncoding("shift_jis");
+            long lngFreq;
+            int i_c;
+            int num;
+            string s;
+            string[] record;
+            string[] s_sft;
+            string fname_r = "";
+
+            string fpath = SelectOpenFile("csv files(*.csv)|*.csv|All files(*.*)|*.*");
+            if (string.IsNullOrEmpty(fpath)) return;
+            fname_r = fpath;
+            try {
+            string[] s_line = System.IO.File.ReadAllLines(fname_r, sjisEnc);
+
+              for (num = 0; num <= (s_line.Length - 1); num++)
+              {
+            record = Strings.Split(s_line[num], ",", -1, Microsoft.VisualBasic.CompareMethod.Binary);
+              if (Regex.IsMatch((record[(int)csv.serial]), @"^ch$")) continue;
+            if (Regex.IsMatch(record[(int)csv.serial], @"^\d{1,4}$")){
+              if (Conversions.ToDouble(record[(int)csv.serial]) > 1413)
+              {
+                  MessageBox.Show("NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                  break; 
+              }
+              s = "00000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000";
+            }
+              else {
+                  MessageBox.Show("Number NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                  break; 
+              }
+
+            bool blankFreq = false;
+		    if (Regex.IsMatch(record[(int)csv.freq], @"^\d{3}\.\d{0,6}$")) {
+		        fname_r = record[(int)csv.freq];
+		        while (fname_r.Length <10) {
+		            fname_r = fname_r + "0";
+		        }
+		        fname_r = Regex.Replace(fname_r, @"\.", "");
+            } else if (Regex.IsMatch(record[(int)csv.freq], @"^\d{3}$")) {
+              fname_r = record[(int)csv.freq] + "000000";
+            } else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(record[(int)csv.freq], "", false) == 0) {
+              blankFreq = true;
+            }  else {
+                  MessageBox.Show("Freq NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                  break; 
+              }
+
+            if (!blankFreq) {
+              lngFreq = (long)Math.Round(Conversion.Val(fname_r));
+          	  fname_r = Module1.CheckFreq(lngFreq, 0, Conversions.ToInteger(record[(int)csv.serial]));
+              if (!string.IsNullOrEmpty(fname_r))
+              {
+                  MessageBox.Show("Freq NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                  break; 
+              }
+
+            fname_r = Module1.HexFix((int)lngFreq,8);
+            //hex32の計算
+            fname_r = Strings.Mid(fname_r, 7, 2) + Strings.Mid(fname_r, 5, 2) + Strings.Mid(fname_r, 3, 2) + Strings.Mid(fname_r, 1, 2);
+            StringType.MidStmtStr(ref s, 9, 8, fname_r);
+
+            //cnameの計算
+            int num4 = Strings.Len(record[(int)csv.cname]);
+            for (i_c = 1; i_c <= num4; i_c++)
+            {
+                fname_r = Strings.Mid(record[(int)csv.cname], i_c, 1);
+                int p = Conversions.ToInteger(NewLateBinding.LateGet(Module1.strName, null, "IndexOf", new object[] { fname_r }, null, null, null));
+                if (p >= 0){
+                    p = p + 48;
+                    StringType.MidStmtStr(ref s, 49 + ((i_c - 1) * 2), 2, Module1.HexFix(p,2));
+                }
+                else
+                {
+                    StringType.MidStmtStr(ref s, 49 + ((i_c - 1) * 2), 2, "54");
+                }
+            }
+
+            //shift freqの計算
+            if (Regex.IsMatch(record[(int)csv.sfreq], @"^\d{1,2}$"))
+            {
+                fname_r = (record[(int)csv.sfreq] + "000000");
+            }
+            else if (Regex.IsMatch(record[(int)csv.sfreq], @"^\d{0,2}\.\d{0,6}$"))
+            {
+                s_sft = Strings.Split(record[(int)csv.sfreq], ".", 2, Microsoft.VisualBasic.CompareMethod.Binary);
+                while (s_sft[1].Length < 6)
+                {
+                    s_sft[1] = s_sft[1] + "0";
+                }
+
+                fname_r = (s_sft[0] + s_sft[1]);
+            }
+            else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(record[(int)csv.sfreq], "", false) == 0)
+            {
+                fname_r = "0";
+            }
+            else
+            {
+                MessageBox.Show("Shift Freq NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                break; 
+            }
+            if (Conversion.Val(fname_r) >= 100000000) {
+                MessageBox.Show("Shift Freq NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                break; 
+            }
+            fname_r = Module1.HexFix((int)Math.Round(Conversion.Val(fname_r)),8);
+            fname_r = Strings.Mid(fname_r, 7, 2) + Strings.Mid(fname_r, 5, 2) + Strings.Mid(fname_r, 3, 2) + Strings.Mid(fname_r, 1, 2);
+            StringType.MidStmtStr(ref s, 17, 8, fname_r);
+
+            //シフトの計算
+            if (Operators.CompareString(record[(int)csv.shift], "", false) == 0)
+            {
+               StringType.MidStmtStr(ref s, 25, 2, "00");
+            }
+            else if (Operators.CompareString(record[(int)csv.shift], "-", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 25, 2, "01");
+            }
+            else if (Operators.CompareString(record[(int)csv.shift], "+", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 25, 2, "02");
+            }
+            else
+            {
+                MessageBox.Show("Shift NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                break; 
+            }
+
+            if (Operators.CompareString(record[(int)csv.subtone], "", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 27, 2, "00");
+            }
+            else if (Operators.CompareString(record[(int)csv.subtone], "TONE", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 27, 2, "01");
+            }
+            else if (Operators.CompareString(record[(int)csv.subtone], "TSQ", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 27, 2, "03");
+            }
+            else if (Operators.CompareString(record[(int)csv.subtone], "DCS", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 27, 2,"0C");
+            }
+            else
+            {
+                MessageBox.Show("Subtone NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                break;
+            }
+
+            //T-codeの計算
+            if (Operators.CompareString(record[(int)csv.tenc], "", false) == 0) { } else {
+            fname_r = record[(int)csv.tenc];
+            for (i_c = 0; i_c <= (Module1.arTone.Length - 1); i_c++)
+            {
+                if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(fname_r, RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Module1.arTone, new object[] { i_c }, null)), false))
+                {
+                    StringType.MidStmtStr(ref s, 29, 2, Module1.HexFix(i_c,2));
+                    break;
+                }
+            }
+            if (i_c == Module1.arTone.Length) {
+                 MessageBox.Show("T-enc NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                 break; 
+            }
+            }
+
+            if (Operators.CompareString(record[(int)csv.tdec], "", false) == 0) { } else { 
+            fname_r = record[(int)csv.tdec];
+            for (i_c = 0; i_c <= (Module1.arTone.Length - 1); i_c++)
+            {
+                 if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(fname_r, RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Module1.arTone, new object[] { i_c }, null)), false)) {
+                    StringType.MidStmtStr(ref s, 31, 2, Module1.HexFix(i_c,2));
+                    break;
+                }
+            }
+            if (i_c == Module1.arTone.Length) {
+                MessageBox.Show("T-dec NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                break; 
+            }
+            }
+
+            //DCS codeの計算
+            if (Operators.CompareString(record[(int)csv.dcs], "", false) == 0) { } else { 
+            fname_r = record[(int)csv.dcs];
+
+            while (fname_r.Length < 3) {
+                fname_r = "0" + fname_r;
+            }
+            for (i_c = 0; i_c <= (Module1.arDcs.Length - 1); i_c++)
+            {
+                if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(fname_r, RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Module1.arDcs, new object[] { i_c }, null)), false))
+                {
+                    StringType.MidStmtStr(ref s, 33, 2, Module1.HexFix(i_c,2));
+                    StringType.MidStmtStr(ref s, 35, 2, Module1.HexFix(i_c,2));
+                    break;
+                }
+            }
+            if (i_c == Module1.arDcs.Length) {
+                    MessageBox.Show("DCS NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                    break; 
+            }
+            }
+
+           //Powerの読み込み
+            if (Operators.CompareString(record[(int)csv.power], "", false) == 0 | Operators.CompareString(record[(int)csv.power], "H", false)==0)
+            {
+                StringType.MidStmtStr(ref s, 37, 2, "00");
+            }
+            else if (Operators.CompareString(record[(int)csv.power], "M", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 37, 2, "01");
+            }
+            else if (Operators.CompareString(record[(int)csv.power], "L", false) == 0)
+            {
+                StringType.MidStmtStr(ref s,37, 2, "03");
+            }
+            else
+            {
+                MessageBox.Show("Power NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                break; 
+            }
+
+            //BCLの読み込み
+            if (Operators.CompareString(record[(int)csv.bcl], "", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 39, 2, "00");
+            }
+            else if (Operators.CompareString(record[(int)csv.bcl], "*", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 39, 2, "01");
+            }
+            else
+            {
+                MessageBox.Show("BCL NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                break; 
+            }
+
+            //modeの読み込み
+            if (Operators.CompareString(record[(int)csv.wave], "", false) == 0 | Operators.CompareString(record[(int)csv.wave], "AUTO", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 41, 2, "80");
+            }
+            else if (Operators.CompareString(record[(int)csv.wave], "FM", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 41, 2, "00");
+            }
+            else if (Operators.CompareString(record[(int)csv.wave], "NFM", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 41, 2, "01");
+            }
+            else if (Operators.CompareString(record[(int)csv.wave], "AM", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 41, 2, "02");
+            }
+            else if (Operators.CompareString(record[(int)csv.wave], "NAM", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 41, 2, "03");
+            }
+            else
+            {
+                MessageBox.Show("Mode NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                break; 
+            }
+
+            //hetero
+            if (Operators.CompareString(record[(int)csv.hetero], "", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 43, 2, "00");
+            }
+            else if (Operators.CompareString(record[(int)csv.hetero], "*", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 43, 2, "01");
+            }
+            else
+            {
+                 MessageBox.Show("Hetero NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                break; 
+            }
+
+            //bell
+            if (Operators.CompareString(record[(int)csv.bell], "", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 47, 2, "00");
+            }
+            else if (Operators.CompareString(record[(int)csv.bell], "*", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 47, 2, "01");
+            }
+            else
+            {
+                MessageBox.Show("Bell NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                break; 
+            }
+
+            //DCSOn/Off
+            if (Operators.CompareString(record[(int)csv.dcsOff], "", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 61, 2, "00");
+            }
+            else if (Operators.CompareString(record[(int)csv.dcsOff], "*", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 61, 2, "01");
+            }
+            else
+            {
+                MessageBox.Show("DCS Off NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                break; 
+            }
+
+            //Color Sub-band
+	        if (Operators.CompareString(record[(int)csv.color0], "", false) == 0)
+	        { } else {
+                if (Regex.IsMatch(record[(int)csv.color0],@"^CL[0-9A-F]$")) {
+                    fname_r = Regex.Replace(record[(int)csv.color0], "CL", "");
+                    StringType.MidStmtStr(ref s, 65, 2, Module1.HexFix((int)Math.Round(Conversion.Val(fname_r)), 2));
+                } else {
+                    MessageBox.Show("CL SB NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                    break; 
+                }
+	        }
+	
+            //Color RX
+	        if (Operators.CompareString(record[(int)csv.color1], "", false) == 0)
+	        { } else {
+                if (Regex.IsMatch(record[(int)csv.color1],@"^CL[0-9A-F]$")) {
+                    fname_r = Regex.Replace(record[(int)csv.color1], "CL", "");
+                    StringType.MidStmtStr(ref s, 67, 2, Module1.HexFix((int)Math.Round(Conversion.Val(fname_r)), 2));
+                } else {
+                    MessageBox.Show("CL RX NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                    break; 
+                }
+	        }
+
+            //Color TX
+   	        if (Operators.CompareString(record[(int)csv.color2], "", false) == 0)
+    	    {} else {
+                if (Regex.IsMatch(record[(int)csv.color2],@"^CL[0-9A-F]$")) {
+                    fname_r = Regex.Replace(record[(int)csv.color2], "CL", "");
+                    StringType.MidStmtStr(ref s, 69, 2, Module1.HexFix((int)Math.Round(Conversion.Val(fname_r)), 2));
+                } else {
+                    MessageBox.Show("CL TX NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                    break; 
+                }
+    	    }
+
+            //メモリーバンクの処理
+            fname_r = record[(int)csv.bank];
+            if (Regex.IsMatch(fname_r, @"^[ *-]*$")) {
+                if (Operators.CompareString(fname_r, "", false) == 0)
+                { } else {
+                    fname_r = Regex.Replace(fname_r, " ", "");
+                    if (!(fname_r.Length == 10)) {
+                        MessageBox.Show("Bank NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                        break; 
+                    }
+                    num4 = 0;
+                    for (i_c = 1; i_c <= 10; i_c++)
+                    {
+                        if (Operators.CompareString(Strings.Mid(fname_r, i_c, 1), "*", false) == 0)
+                        {
+                            num4 = Conversions.ToInteger(Operators.AddObject(num4, NewLateBinding.LateIndexGet(Module1.arBankMaskBit, new object[] { i_c }, null)));
+                        }
+                    }
+
+                        fname_r = Module1.HexFix(num4,4);
+                        StringType.MidStmtStr(ref s, 113, 4, Strings.Mid(fname_r, 3, 2) + Strings.Mid(fname_r, 1, 2));
+                }
+            } else {
+                MessageBox.Show("Bank NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                break; 
+            }
+
+            //メモリーチャンネルの処理
+	        if (Operators.CompareString(record[(int)csv.pch], "", false) == 0)
+	        { } else {
+                if (Regex.IsMatch(record[(int)csv.pch],@"^\d{1,3}$")) {
+                fname_r = Module1.HexFix((int)Math.Round(Conversion.Val(record[(int)csv.pch]) + 32768), 4);
+                fname_r = Strings.Mid(fname_r, 3, 2) + Strings.Mid(fname_r, 1, 2);
+                StringType.MidStmtStr(ref s, 117, 4, fname_r);
+                } else {
+                    MessageBox.Show("PCH NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                    break; 
+                }
+            }
+                
+            if (Operators.CompareString(record[(int)csv.skip], "", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 3, 2, "00");
+            }
+            else if (Operators.CompareString(record[(int)csv.skip], "*", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 3, 2, "01");
+            }
+            else
+            {
+                MessageBox.Show("Skip NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                break; 
+           }
+
+            if (Operators.CompareString(record[(int)csv.pri], "", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 5, 2, "00");
+            }
+            else if (Operators.CompareString(record[(int)csv.pri], "*", false) == 0)
+            {
+                StringType.MidStmtStr(ref s, 5, 2, "01");
+            }
+            else
+            {
+                MessageBox.Show("Fav NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                break; 
+            }
+            
+            StringType.MidStmtStr(ref s, 1, 2, "55");
+            }
+
+                strMem[Conversions.ToInteger(record[(int)csv.serial])] = s;
+                ExpandMem(Conversions.ToInteger((record[(int)csv.serial])), (dgv));
+              }
+	        }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                MessageBox.Show(Microsoft.VisualBasic.Information.Err().Description, "ERROR");
+                ProjectData.ClearProjectError();
+            }
+
+        }
+
+
+
+        private void RadioButton1_CheckedChanged(object sender, EventArgs e)
+        {
+            TITLE_FREQ_RANGE = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(" [" , Operators.DivideObject(Module1.AIR_L, 1000000)), "-"), Operators.DivideObject(Module1.AIR_H, 1000000)), " / "), Operators.DivideObject(Module1.VHF_L, 1000000)), "-"), Operators.DivideObject(Module1.VHF_H, 1000000)), " / "), Operators.DivideObject(Module1.UHF_L, 1000000)), "-"),Operators.DivideObject(Module1.UHF_H, 1000000)), " MHz]"));
+
+            Text = GetType().Assembly.GetName().Name + TITLE_FREQ_RANGE + TITLE_FILE_NAME;
+        }
+
+        private void HelpToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            DR735_win.My.MyProject.Forms.Help.ShowDialog();
+        }
+
+        private void dgv_CellContentClick(object sender, DataGridViewCellEventArgs e) 
+        {
+
+        }
+    }
+}
