@@ -1,0 +1,304 @@
+// Stand-in for the Visual Basic runtime (Microsoft.VisualBasic.dll).
+// Debian's Mono ships only its API reference, and NuGet's Microsoft.VisualBasic lacks the
+// members DR735_win calls, so this small assembly holds just those members, written from
+// their callers in src/, with the VB behaviour the program relies on.
+using System;
+using System.Globalization;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Microsoft.VisualBasic
+{
+    public enum CompareMethod { Binary = 0, Text = 1 }
+
+    public enum MsgBoxStyle { OkOnly = 0 }
+
+    public enum MsgBoxResult { Ok = 1 }
+
+    public static class Strings
+    {
+        // 1-based; past the end gives what is there (or "")
+        public static string Mid(string str, int Start)
+        {
+            return Mid(str, Start, int.MaxValue);
+        }
+
+        public static string Mid(string str, int Start, int Length)
+        {
+            if (Start <= 0) throw new ArgumentException("Start must be at least 1.", nameof(Start));
+            if (Length < 0) throw new ArgumentException("Length must be 0 or more.", nameof(Length));
+            if (str == null || Start > str.Length) return "";
+            return str.Substring(Start - 1, Math.Min(Length, str.Length - Start + 1));
+        }
+
+        public static int Len(string Expression)
+        {
+            return Expression == null ? 0 : Expression.Length;
+        }
+
+        public static string[] Split(string Expression, string Delimiter = " ", int Limit = -1, CompareMethod Compare = CompareMethod.Binary)
+        {
+            if (string.IsNullOrEmpty(Expression)) return new[] { "" };
+            if (string.IsNullOrEmpty(Delimiter)) return new[] { Expression };
+            return Expression.Split(new[] { Delimiter }, Limit < 1 ? int.MaxValue : Limit, StringSplitOptions.None);
+        }
+
+        public static string Format(object Expression, string Style = "")
+        {
+            if (Expression == null) return "";
+            var formattable = Expression as IFormattable;
+            return formattable != null ? formattable.ToString(Style, CultureInfo.CurrentCulture) : Expression.ToString();
+        }
+    }
+
+    public static class Conversion
+    {
+        // Reads the leading number of a string; "&H" starts a hex number
+        public static double Val(string InputStr)
+        {
+            string s = (InputStr ?? "").Replace(" ", "").Replace("\t", "");
+            if (s.StartsWith("&H", StringComparison.OrdinalIgnoreCase))
+            {
+                long value = 0;
+                for (int i = 2; i < s.Length && Uri.IsHexDigit(s[i]); i++)
+                    value = value * 16 + Convert.ToInt32(s[i].ToString(), 16);
+                return value;
+            }
+            int end = 0;
+            if (end < s.Length && (s[end] == '-' || s[end] == '+')) end++;
+            while (end < s.Length && char.IsDigit(s[end])) end++;
+            if (end < s.Length && s[end] == '.')
+            {
+                end++;
+                while (end < s.Length && char.IsDigit(s[end])) end++;
+            }
+            double result;
+            return double.TryParse(s.Substring(0, end), NumberStyles.Float, CultureInfo.InvariantCulture, out result) ? result : 0;
+        }
+
+        public static double Val(object Expression)
+        {
+            if (Expression is string || Expression == null) return Val((string)Expression);
+            return Convert.ToDouble(Expression, CultureInfo.InvariantCulture);
+        }
+
+        public static string Hex(object Number)
+        {
+            if (Number is int) return ((int)Number).ToString("X");
+            return Convert.ToInt64(Number, CultureInfo.InvariantCulture).ToString("X");
+        }
+    }
+
+    public sealed class ErrObject
+    {
+        internal Exception exception;
+
+        public string Description
+        {
+            get { return exception == null ? "" : exception.Message; }
+        }
+    }
+
+    public static class Information
+    {
+        internal static readonly ErrObject err = new ErrObject();
+
+        public static ErrObject Err()
+        {
+            return err;
+        }
+    }
+
+    public static class Interaction
+    {
+        public static MsgBoxResult MsgBox(object Prompt, MsgBoxStyle Buttons = MsgBoxStyle.OkOnly, object Title = null)
+        {
+            string title = Title == null ? Assembly.GetEntryAssembly()?.GetName().Name : Title.ToString();
+            return (MsgBoxResult)MessageBox.Show(Convert.ToString(Prompt), title ?? "", (MessageBoxButtons)Buttons);
+        }
+    }
+}
+
+namespace Microsoft.VisualBasic.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class DesignerGeneratedAttribute : Attribute
+    {
+    }
+
+    public static class ProjectData
+    {
+        public static void SetProjectError(Exception ex)
+        {
+            Information.err.exception = ex;
+        }
+
+        public static void ClearProjectError()
+        {
+            Information.err.exception = null;
+        }
+    }
+
+    public static class StringType
+    {
+        // The Mid statement: overwrites characters in place, never changing the length
+        public static void MidStmtStr(ref string sDest, int StartPosition, int MaxInsertLength, string sInsert)
+        {
+            int length = sDest == null ? 0 : sDest.Length;
+            if (StartPosition < 1 || StartPosition > length) throw new ArgumentException("Start is outside the string.", nameof(StartPosition));
+            if (MaxInsertLength < 0) throw new ArgumentException("Length must be 0 or more.", nameof(MaxInsertLength));
+            int count = Math.Min(Math.Min(MaxInsertLength, Strings.Len(sInsert)), length - StartPosition + 1);
+            sDest = sDest.Substring(0, StartPosition - 1) + sInsert.Substring(0, count) + sDest.Substring(StartPosition - 1 + count);
+        }
+    }
+
+    public static class Conversions
+    {
+        public static int ToInteger(object Value)
+        {
+            if (Value == null) return 0;
+            var s = Value as string;
+            if (s != null)
+            {
+                if (s.Trim().StartsWith("&H", StringComparison.OrdinalIgnoreCase)) return (int)(long)Conversion.Val(s);
+                return Convert.ToInt32(ToDouble(s));
+            }
+            return Convert.ToInt32(Value, CultureInfo.CurrentCulture);
+        }
+
+        public static double ToDouble(object Value)
+        {
+            if (Value == null) return 0;
+            var s = Value as string;
+            if (s == null) return Convert.ToDouble(Value, CultureInfo.CurrentCulture);
+            if (s.Trim().StartsWith("&H", StringComparison.OrdinalIgnoreCase)) return Conversion.Val(s);
+            double result;
+            if (double.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out result)) return result;
+            throw new InvalidCastException("Conversion from string \"" + s + "\" to type 'Double' is not valid.");
+        }
+
+        public static bool ToBoolean(object Value)
+        {
+            if (Value == null) return false;
+            if (Value is bool) return (bool)Value;
+            var s = Value as string;
+            if (s != null)
+            {
+                bool b;
+                if (bool.TryParse(s, out b)) return b;
+                return ToDouble(s) != 0;
+            }
+            return Convert.ToDouble(Value, CultureInfo.CurrentCulture) != 0;
+        }
+
+        public static string ToString(object Value)
+        {
+            if (Value == null) return null;
+            if (Value is bool) return (bool)Value ? "True" : "False";
+            if (Value is double) return ((double)Value).ToString("G", CultureInfo.CurrentCulture);
+            return Convert.ToString(Value, CultureInfo.CurrentCulture);
+        }
+
+        public static object ChangeType(object Expression, Type TargetType)
+        {
+            if (Expression == null) return TargetType.IsValueType ? Activator.CreateInstance(TargetType) : null;
+            if (TargetType == typeof(string)) return ToString(Expression);
+            return Convert.ChangeType(Expression, TargetType, CultureInfo.CurrentCulture);
+        }
+    }
+
+    public static class Operators
+    {
+        public static int CompareString(string Left, string Right, bool TextCompare)
+        {
+            int result = TextCompare
+                ? string.Compare(Left ?? "", Right ?? "", StringComparison.CurrentCultureIgnoreCase)
+                : string.CompareOrdinal(Left ?? "", Right ?? "");
+            return Math.Sign(result);
+        }
+
+        public static object ConcatenateObject(object Left, object Right)
+        {
+            return Conversions.ToString(Left) + Conversions.ToString(Right);
+        }
+
+        public static object DivideObject(object Left, object Right)
+        {
+            return Conversions.ToDouble(Left) / Conversions.ToDouble(Right);
+        }
+
+        public static object AddObject(object Left, object Right)
+        {
+            if (Left is string && Right is string) return (string)Left + (string)Right;
+            if (IsInteger(Left) && IsInteger(Right))
+            {
+                long sum = Convert.ToInt64(Left) + Convert.ToInt64(Right);
+                if (sum >= int.MinValue && sum <= int.MaxValue) return (int)sum;
+                return sum;
+            }
+            return Conversions.ToDouble(Left) + Conversions.ToDouble(Right);
+        }
+
+        public static object AndObject(object Left, object Right)
+        {
+            if (Left is bool && Right is bool) return (bool)Left && (bool)Right;
+            long result = Convert.ToInt64(Left ?? 0) & Convert.ToInt64(Right ?? 0);
+            if (result >= int.MinValue && result <= int.MaxValue) return (int)result;
+            return result;
+        }
+
+        public static bool ConditionalCompareObjectEqual(object Left, object Right, bool TextCompare)
+        {
+            if (Left == null && Right == null) return true;
+            if (Left is string || Right is string || Left == null || Right == null)
+                return CompareString(Conversions.ToString(Left), Conversions.ToString(Right), TextCompare) == 0;
+            return Conversions.ToDouble(Left) == Conversions.ToDouble(Right);
+        }
+
+        private static bool IsInteger(object value)
+        {
+            return value is byte || value is sbyte || value is short || value is ushort || value is int || value is uint || value is long;
+        }
+    }
+
+    public static class NewLateBinding
+    {
+        // Member names match without regard to case, as in VB
+        public static object LateGet(object Instance, Type Type, string MemberName, object[] Arguments, string[] ArgumentNames, Type[] TypeArguments, bool[] CopyBack)
+        {
+            Type type = Type ?? Instance.GetType();
+            object[] args = Arguments ?? new object[0];
+            const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.IgnoreCase;
+            if (args.Length == 0)
+            {
+                PropertyInfo property = type.GetProperty(MemberName, flags, null, null, Type.EmptyTypes, null);
+                if (property != null) return property.GetValue(Instance, null);
+                FieldInfo field = type.GetField(MemberName, flags);
+                if (field != null) return field.GetValue(Instance);
+            }
+            foreach (MethodInfo method in type.GetMethods(flags))
+            {
+                if (!string.Equals(method.Name, MemberName, StringComparison.OrdinalIgnoreCase)) continue;
+                ParameterInfo[] parameters = method.GetParameters();
+                if (parameters.Length != args.Length) continue;
+                bool fits = true;
+                for (int i = 0; i < args.Length && fits; i++)
+                    fits = args[i] == null ? !parameters[i].ParameterType.IsValueType : parameters[i].ParameterType == args[i].GetType();
+                if (fits) return method.Invoke(Instance, args);
+            }
+            throw new MissingMemberException(type.FullName, MemberName);
+        }
+
+        public static object LateIndexGet(object Instance, object[] Arguments, string[] ArgumentNames)
+        {
+            var array = Instance as Array;
+            if (array != null)
+            {
+                var indices = new int[Arguments.Length];
+                for (int i = 0; i < indices.Length; i++) indices[i] = Conversions.ToInteger(Arguments[i]);
+                return array.GetValue(indices);
+            }
+            return LateGet(Instance, null, "get_Item", Arguments, ArgumentNames, null, null);
+        }
+    }
+}
