@@ -26,6 +26,7 @@ namespace DR735_win.Tests
         [InlineData(145000000, 1, 2, false)]
         public void CheckFreqKeepsEachRowToItsBands(long freq, int type, int ch, bool fits)
         {
+            Ui.StartBands();
             string message = Module1.CheckFreq(freq, type, ch);
             if (fits)
                 Assert.Equal("", message);

@@ -46,6 +46,7 @@ namespace DR735_win.Tests
         // A fresh program: a new default Form1, shown as the start shows it
         public static Form1 StartForm()
         {
+            StartBands();
             My.MyProject.Forms.Form1.Dispose();
             Form1 form = My.MyProject.Forms.Form1;
             form.Show();
@@ -53,35 +54,64 @@ namespace DR735_win.Tests
             return form;
         }
 
-        // Answers the next modal form that answer accepts, from a WinForms timer while the dialog runs
-        public static void Answer(Func<Form, bool> answer)
+        // The band limits a new run starts with (a Read changes them for its model)
+        public static void StartBands()
+        {
+            Module1.AIR_L = 108000000;
+            Module1.AIR_H = 136000000;
+            Module1.VHF_L = 136000000;
+            Module1.VHF_H = 174000000;
+            Module1.UHF_L = 400000000;
+            Module1.UHF_H = 480000000;
+        }
+
+        // Answers the next modal form that answer accepts, from a WinForms timer while the dialog runs;
+        // disposing the timer stops it
+        public static System.Windows.Forms.Timer Answer(Func<Form, bool> answer)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
                 if (form != null && answer(form))
-                {
                     timer.Stop();
-                    timer.Dispose();
-                }
             };
             timer.Start();
+            return timer;
         }
 
-        // Presses OK on the next message box and hands back its text
-        public static Func<string> AnswerMessage()
+        // Presses OK on the next message box and keeps its text
+        public sealed class Message : IDisposable
         {
-            string text = null;
-            Answer(form =>
+            public string Text;
+            private readonly System.Windows.Forms.Timer timer;
+
+            public Message()
             {
-                FieldInfo field = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                if (field == null) return false;
-                text = (string)field.GetValue(form);
-                form.Close();
-                return true;
-            });
-            return () => text;
+                timer = Answer(form =>
+                {
+                    FieldInfo field = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (field == null) return false;
+                    Text = (string)field.GetValue(form);
+                    form.Close();
+                    return true;
+                });
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+            }
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static void Call(object owner, string name, params object[] args)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
         }
     }
 }
