@@ -80,6 +80,20 @@ namespace DR735_win.Tests
             return timer;
         }
 
+        // Answers the next file dialog with a path, or cancels it when path is null
+        public static System.Windows.Forms.Timer AnswerFile(string path)
+        {
+            return Answer(form =>
+            {
+                var controls = form.Controls.Cast<Control>().ToList();
+                ComboBox name = controls.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (name == null) return false;
+                name.Text = path ?? "";
+                controls.OfType<Button>().First(b => path == null ? b.Text == "Cancel" : b.Text == "Open" || b.Text == "Save").PerformClick();
+                return true;
+            });
+        }
+
         // Presses OK on the next message box and keeps its text
         public sealed class Message : IDisposable
         {

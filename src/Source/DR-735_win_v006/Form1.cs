@@ -283,7 +283,7 @@ namespace DR735_win
             }
             else if (Operators.CompareString(record[(int)csv.power], "L", false) == 0)
             {
-                StringType.MidStmtStr(ref s,37, 2, "03");
+                StringType.MidStmtStr(ref s,37, 2, "02");
             }
             else
             {
@@ -383,7 +383,7 @@ namespace DR735_win
 	        { } else {
                 if (Regex.IsMatch(record[(int)csv.color0],@"^CL[0-9A-F]$")) {
                     fname_r = Regex.Replace(record[(int)csv.color0], "CL", "");
-                    StringType.MidStmtStr(ref s, 65, 2, Module1.HexFix((int)Math.Round(Conversion.Val(fname_r)), 2));
+                    StringType.MidStmtStr(ref s, 65, 2, Module1.HexFix((int)Math.Round(Conversion.Val("&H" + fname_r)), 2));
                 } else {
                     MessageBox.Show("CL SB NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
                     break; 
@@ -395,7 +395,7 @@ namespace DR735_win
 	        { } else {
                 if (Regex.IsMatch(record[(int)csv.color1],@"^CL[0-9A-F]$")) {
                     fname_r = Regex.Replace(record[(int)csv.color1], "CL", "");
-                    StringType.MidStmtStr(ref s, 67, 2, Module1.HexFix((int)Math.Round(Conversion.Val(fname_r)), 2));
+                    StringType.MidStmtStr(ref s, 67, 2, Module1.HexFix((int)Math.Round(Conversion.Val("&H" + fname_r)), 2));
                 } else {
                     MessageBox.Show("CL RX NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
                     break; 
@@ -407,7 +407,7 @@ namespace DR735_win
     	    {} else {
                 if (Regex.IsMatch(record[(int)csv.color2],@"^CL[0-9A-F]$")) {
                     fname_r = Regex.Replace(record[(int)csv.color2], "CL", "");
-                    StringType.MidStmtStr(ref s, 69, 2, Module1.HexFix((int)Math.Round(Conversion.Val(fname_r)), 2));
+                    StringType.MidStmtStr(ref s, 69, 2, Module1.HexFix((int)Math.Round(Conversion.Val("&H" + fname_r)), 2));
                 } else {
                     MessageBox.Show("CL TX NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
                     break; 
