@@ -72,9 +72,10 @@ namespace DR735_win.Tests
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
+                timer.Stop();
                 Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                if (form != null && answer(form))
-                    timer.Stop();
+                if (form == null || !answer(form))
+                    timer.Start();
             };
             timer.Start();
             return timer;
@@ -126,6 +127,15 @@ namespace DR735_win.Tests
         public static void Call(object owner, string name, params object[] args)
         {
             owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+        }
+
+        // Raises an event as the control itself does, through its protected On... method
+        public static void Raise(Control control, string method, EventArgs args)
+        {
+            MethodInfo raise = null;
+            for (Type type = control.GetType(); raise == null; type = type.BaseType)
+                raise = type.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly, null, new[] { args.GetType() }, null);
+            raise.Invoke(control, new object[] { args });
         }
     }
 }
