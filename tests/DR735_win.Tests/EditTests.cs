@@ -10,18 +10,7 @@ namespace DR735_win.Tests
     // Editing in the main window: the channel dialog, grid keys, colours, DTMF, settings, Help, remembered port
     public class EditTests
     {
-        private static string Record(long freq)
-        {
-            string hex = freq.ToString("X8");
-            return "55000000" + hex.Substring(6, 2) + hex.Substring(4, 2) + hex.Substring(2, 2) + hex.Substring(0, 2)
-                + "C027090000000808000000008000000000000000000000000000000000000000000000000000000000000000000000000000000000000000";
-        }
 
-        private static void SetChannel(Form1 form, int ch, string record)
-        {
-            Ui.Field<string[]>(form, "strMem")[ch] = record;
-            Ui.Call(form, "ExpandMem", ch, form.dgv);
-        }
 
         // Double-clicks a row and lets fill answer the channel dialog
         private static void Edit(DataGridViewPlus grid, int row, Action<Memory> fill)
@@ -129,8 +118,8 @@ namespace DR735_win.Tests
             Ui.Run(() =>
             {
                 Form1 form = Ui.StartForm();
-                SetChannel(form, 5, Record(145500000));
-                SetChannel(form, 1212, Record(146000000));
+                Ui.SetChannel(form, 5, Ui.Record(145500000));
+                Ui.SetChannel(form, 1212, Ui.Record(146000000));
 
                 form.dgv.CurrentCell = form.dgv[0, 5];
                 Keys(form.dgv, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C);

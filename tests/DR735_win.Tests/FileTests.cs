@@ -23,13 +23,6 @@ namespace DR735_win.Tests
             Directory.Delete(folder, true);
         }
 
-        // A channel record on the pattern of the VHF default: power at 37, colour at 65
-        private static string Record(long freq, string power = "00", string colour = "00")
-        {
-            string hex = freq.ToString("X8");
-            return "55000000" + hex.Substring(6, 2) + hex.Substring(4, 2) + hex.Substring(2, 2) + hex.Substring(0, 2)
-                + "C0270900000008080000" + power + "0080" + new string('0', 22) + colour + new string('0', 62);
-        }
 
         private static string CsvLine(string ch, string power = "H", string colour = "CL0")
         {
@@ -52,11 +45,6 @@ namespace DR735_win.Tests
             }
         }
 
-        private static void SetChannel(Form1 form, int ch, string record)
-        {
-            Ui.Field<string[]>(form, "strMem")[ch] = record;
-            Ui.Call(form, "ExpandMem", ch, form.dgv);
-        }
 
         [Fact]
         public void SaveWritesEveryBlockAndNamesTheFileInTheTitle()
@@ -65,7 +53,7 @@ namespace DR735_win.Tests
             Ui.Run(() =>
             {
                 Form1 form = Ui.StartForm();
-                SetChannel(form, 9, Record(145900000));
+                Ui.SetChannel(form, 9, Ui.Record(145900000));
                 Ui.Field<Button[]>(form, "btnColor")[2].BackColor = System.Drawing.Color.FromArgb(0xAB, 0xCD, 0xEF);
                 Ui.Field<ComboBox[]>(form, "cmbSettings")[7].SelectedIndex = 3;
                 form.dgvDTMF[0, 1].Value = "0123";
@@ -74,7 +62,7 @@ namespace DR735_win.Tests
                 string[] lines = File.ReadAllLines(path, ShiftJis);
                 Assert.Equal(1425, lines.Length);
                 Assert.Equal("START:", lines[0]);
-                Assert.Equal("CH0009:" + Record(145900000), lines[10]);
+                Assert.Equal("CH0009:" + Ui.Record(145900000), lines[10]);
                 Assert.Equal("CH1212:" + Ui.Field<string>(form, "strVHFdef"), lines[1213]);
                 Assert.Equal("VFO02:" + Ui.Field<string>(form, "strAIRdef"), lines[1417]);
                 Assert.Equal("ABCDEF", lines[1421].Substring("COLOR:55".Length + 12, 6));
@@ -95,8 +83,8 @@ namespace DR735_win.Tests
                 string settings = Ui.Field<string>(form, "strSettings");
                 File.WriteAllLines(path, new[] {
                     "START:",
-                    "CH0009:" + Record(433000000),
-                    "VFO02:" + Record(125000000),
+                    "CH0009:" + Ui.Record(433000000),
+                    "VFO02:" + Ui.Record(125000000),
                     "COLOR:55ABCDEF" + Ui.Field<string>(form, "strColor").Substring(8),
                     "SETTINGS:" + settings.Substring(0, 52) + "03" + settings.Substring(54),
                     "DTMF:0102" + new string('F', 380),
@@ -123,7 +111,7 @@ namespace DR735_win.Tests
             Ui.Run(() =>
             {
                 Form1 form = Ui.StartForm();
-                SetChannel(form, 3, Record(145300000));
+                Ui.SetChannel(form, 3, Ui.Record(145300000));
                 Choose(path, form.ExportToolStripMenuItem);
 
                 string[] lines = File.ReadAllLines(path, ShiftJis);
@@ -158,7 +146,7 @@ namespace DR735_win.Tests
             Ui.Run(() =>
             {
                 Form1 form = Ui.StartForm();
-                SetChannel(form, 20, Record(145200000, "02", "0B"));
+                Ui.SetChannel(form, 20, Ui.Record(145200000, "02", "0B"));
                 Assert.Equal("L", form.dgv[9, 20].Value);
                 Assert.Equal("CLB", form.dgv[15, 20].Value);
                 Choose(path, form.ExportToolStripMenuItem);

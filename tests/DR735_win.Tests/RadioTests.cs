@@ -9,14 +9,6 @@ namespace DR735_win.Tests
     {
         private const string Erased = "FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFF";
 
-        // A channel record on the pattern of the VHF default, at another frequency
-        private static string Record(long freq)
-        {
-            string hex = freq.ToString("X8");
-            return "55000000" + hex.Substring(6, 2) + hex.Substring(4, 2) + hex.Substring(2, 2) + hex.Substring(0, 2)
-                + "C027090000000808000000008000000000000000000000000000000000000000000000000000000000000000000000000000000000000000";
-        }
-
         private static Form1 StartOn(Radio radio)
         {
             Form1 form = Ui.StartForm();
@@ -49,9 +41,9 @@ namespace DR735_win.Tests
         {
             using (var radio = new Radio())
             {
-                Assert.Equal("OK", radio.Send("AL~EEPEL0140W" + Record(145500000)));
-                Assert.Equal("OK", radio.Send("AL~EEPDL1400W" + Record(146000000)));
-                Assert.Equal("OK", radio.Send("AL~EEPDL0100W" + Record(144000000)));
+                Assert.Equal("OK", radio.Send("AL~EEPEL0140W" + Ui.Record(145500000)));
+                Assert.Equal("OK", radio.Send("AL~EEPDL1400W" + Ui.Record(146000000)));
+                Assert.Equal("OK", radio.Send("AL~EEPDL0100W" + Ui.Record(144000000)));
                 string colour = radio.Send("AL~EEPDL0080R");
                 Assert.Equal("OK", radio.Send("AL~EEPDL0080W55123456" + colour.Substring(8)));
                 string settings = radio.Send("AL~EEPDL0000R");
@@ -83,8 +75,7 @@ namespace DR735_win.Tests
                 Ui.Run(() =>
                 {
                     Form1 form = StartOn(radio);
-                    Ui.Field<string[]>(form, "strMem")[7] = Record(433500000);
-                    Ui.Call(form, "ExpandMem", 7, form.dgv);
+                    Ui.SetChannel(form, 7, Ui.Record(433500000));
                     Ui.Field<Button[]>(form, "btnColor")[3].BackColor = Color.FromArgb(0x12, 0x34, 0x56);
                     Ui.Field<ComboBox[]>(form, "cmbSettings")[6].SelectedIndex = 4;
                     form.dgvDTMF[0, 2].Value = "123#";
@@ -138,7 +129,7 @@ namespace DR735_win.Tests
                 Ui.Run(() =>
                 {
                     // A channel the Japanese radio takes is outside the European one's VHF band
-                    Assert.Equal("OK", japan.Send("AL~EEPEL0140W" + Record(150000000)));
+                    Assert.Equal("OK", japan.Send("AL~EEPEL0140W" + Ui.Record(150000000)));
                     Form1 form = StartOn(japan);
                     Assert.Null(Press(form.btRead));
                     form.cmbCom.SelectedItem = europe.Port;
@@ -173,8 +164,8 @@ namespace DR735_win.Tests
         {
             using (var radio = new Radio())
             {
-                Assert.Equal("OK", radio.Send("AL~EEPEL00C0W" + Record(145300000)));
-                Assert.Equal("OK", radio.Send("AL~EEPEL0100W" + Record(145400000)));
+                Assert.Equal("OK", radio.Send("AL~EEPEL00C0W" + Ui.Record(145300000)));
+                Assert.Equal("OK", radio.Send("AL~EEPEL0100W" + Ui.Record(145400000)));
                 Ui.Run(() =>
                 {
                     Form1 form = StartOn(radio);
@@ -186,14 +177,14 @@ namespace DR735_win.Tests
                     Assert.Null(form.dgv[0, 4].Value);
 
                     var memory = Ui.Field<string[]>(form, "strMem");
-                    memory[3] = Record(146300000);
-                    memory[4] = Record(146400000);
+                    memory[3] = Ui.Record(146300000);
+                    memory[4] = Ui.Record(146400000);
                     form.dgv.ClearSelection();
                     form.dgv.Rows[4].Selected = true;
                     Assert.Null(Press(form.WriteALLDataToolStripMenuItem));
                 });
-                Assert.Equal(Record(145300000), radio.Send("AL~EEPEL00C0R"));
-                Assert.Equal(Record(146400000), radio.Send("AL~EEPEL0100R"));
+                Assert.Equal(Ui.Record(145300000), radio.Send("AL~EEPEL00C0R"));
+                Assert.Equal(Ui.Record(146400000), radio.Send("AL~EEPEL0100R"));
             }
         }
     }

@@ -54,6 +54,20 @@ namespace DR735_win.Tests
             return form;
         }
 
+        // A channel record on the pattern of the VHF default, at another frequency (power at 37, colour at 65)
+        public static string Record(long freq, string power = "00", string colour = "00")
+        {
+            string hex = freq.ToString("X8");
+            return "55000000" + hex.Substring(6, 2) + hex.Substring(4, 2) + hex.Substring(2, 2) + hex.Substring(0, 2)
+                + "C0270900000008080000" + power + "0080" + new string('0', 22) + colour + new string('0', 62);
+        }
+
+        public static void SetChannel(Form1 form, int ch, string record)
+        {
+            Field<string[]>(form, "strMem")[ch] = record;
+            Call(form, "ExpandMem", ch, form.dgv);
+        }
+
         // The band limits a new run starts with (a Read changes them for its model)
         public static void StartBands()
         {
