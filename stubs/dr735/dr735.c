@@ -7,9 +7,11 @@
  *   as 128 hex characters; ...W<128 hex> stores them and answers OK.
  * Its memory starts erased (FF) but for the settings, colour and DTMF blocks of DL memory,
  * which hold the values DR735_win starts with (DTMF erased, as there), as a radio's factory state.
- * Usage: dr735 LINK [MODEL]   (MODEL defaults to DR735J)
+ * Given a MEMORY file, it keeps its memory there between runs, as the radio's EEPROM does.
+ * Usage: dr735 LINK [MODEL [MEMORY]]   (MODEL defaults to DR735J)
  */
 #define _GNU_SOURCE
+#include <fcntl.h>
 #include <pty.h>
 #include <signal.h>
 #include <stdio.h>
@@ -24,6 +26,7 @@
 static unsigned char el[MEMORY_SIZE], dl[MEMORY_SIZE];
 static const char *link_name;
 static const char *model;
+static int memory_file = -1;
 
 static const char *factory_settings =
     "33000000AA000000000000000000000000000000006060606005050000000207000000000100000000000000000000000000000000000001020100000000000000"
@@ -75,6 +78,8 @@ static void answer(const char *command, char *reply)
         unsigned char block[BLOCK];
         if (from_hex(block, command + 13, BLOCK)) {
             memcpy(memory + address, block, BLOCK);
+            if (memory_file >= 0 && pwrite(memory_file, block, BLOCK, (memory == el ? 0 : MEMORY_SIZE) + address) != BLOCK)
+                return;
             strcpy(reply, "OK");
         }
     }
@@ -104,6 +109,17 @@ int main(int argc, char **argv)
     memset(dl, 0xFF, sizeof dl);
     from_hex(dl, factory_settings, 128);
     from_hex(dl + 0x80, factory_color, BLOCK);
+    if (argc > 3) {
+        /* a new memory file takes the factory state */
+        memory_file = open(argv[3], O_RDWR | O_CREAT, 0644);
+        int loaded = memory_file >= 0 && pread(memory_file, el, MEMORY_SIZE, 0) == MEMORY_SIZE
+            && pread(memory_file, dl, MEMORY_SIZE, MEMORY_SIZE) == MEMORY_SIZE;
+        if (!loaded && (memory_file < 0 || pwrite(memory_file, el, MEMORY_SIZE, 0) != MEMORY_SIZE
+                || pwrite(memory_file, dl, MEMORY_SIZE, MEMORY_SIZE) != MEMORY_SIZE)) {
+            perror(argv[3]);
+            return 1;
+        }
+    }
 
     if (openpty(&master, &slave, NULL, NULL, NULL) != 0) {
         perror("openpty");
