@@ -66,28 +66,30 @@ namespace DR735_win
             bool air = freq >= AIR_L && freq < AIR_H;
             bool vhf = freq >= VHF_L && freq < VHF_H;
             bool uhf = freq >= UHF_L && freq < UHF_H;
-            string rangeAir = "AIR " + AIR_L / 1000000.0 + " - " + AIR_H / 1000000.0 + "MHz";
-            string rangeVhf = "VHF " + VHF_L / 1000000.0 + " - " + VHF_H / 1000000.0 + "MHz";
-            string rangeUhf = "UHF " + UHF_L / 1000000.0 + " - " + UHF_H / 1000000.0 + "MHz";
             if (type == 0)
             {
                 if (ch == 1212)
-                    return vhf ? "" : "Freq range : " + rangeVhf;
+                    return vhf ? "" : "Freq range : " + Band("VHF", VHF_L, VHF_H);
                 if (ch == 1213)
-                    return uhf ? "" : "Freq range : " + rangeUhf;
-                return air || vhf || uhf ? "" : "Freq range : " + rangeAir + " / " + rangeVhf + " / " + rangeUhf;
+                    return uhf ? "" : "Freq range : " + Band("UHF", UHF_L, UHF_H);
+                return air || vhf || uhf ? "" : "Freq range : " + Band("AIR", AIR_L, AIR_H) + " / " + Band("VHF", VHF_L, VHF_H) + " / " + Band("UHF", UHF_L, UHF_H);
             }
             switch (ch)
             {
                 case 0:
                 case 4:
-                    return vhf ? "" : "Freq range : " + rangeVhf;
+                    return vhf ? "" : "Freq range : " + Band("VHF", VHF_L, VHF_H);
                 case 1:
                 case 3:
-                    return uhf ? "" : "Freq range : " + rangeUhf;
+                    return uhf ? "" : "Freq range : " + Band("UHF", UHF_L, UHF_H);
                 default:
-                    return air ? "" : "Freq range : " + rangeAir;
+                    return air ? "" : "Freq range : " + Band("AIR", AIR_L, AIR_H);
             }
+        }
+
+        private static string Band(string name, long low, long high)
+        {
+            return name + " " + low / 1000000.0 + " - " + high / 1000000.0 + "MHz";
         }
     }
 }

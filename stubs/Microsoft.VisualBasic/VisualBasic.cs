@@ -229,7 +229,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 
         public static object AddObject(object Left, object Right)
         {
-            if (Left is string && Right is string) return (string)Left + (string)Right;
             if (IsInteger(Left) && IsInteger(Right))
             {
                 long sum = Convert.ToInt64(Left) + Convert.ToInt64(Right);
@@ -241,7 +240,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 
         public static object AndObject(object Left, object Right)
         {
-            if (Left is bool && Right is bool) return (bool)Left && (bool)Right;
             long result = Convert.ToInt64(Left ?? 0) & Convert.ToInt64(Right ?? 0);
             if (result >= int.MinValue && result <= int.MaxValue) return (int)result;
             return result;
@@ -291,14 +289,9 @@ namespace Microsoft.VisualBasic.CompilerServices
 
         public static object LateIndexGet(object Instance, object[] Arguments, string[] ArgumentNames)
         {
-            var array = Instance as Array;
-            if (array != null)
-            {
-                var indices = new int[Arguments.Length];
-                for (int i = 0; i < indices.Length; i++) indices[i] = Conversions.ToInteger(Arguments[i]);
-                return array.GetValue(indices);
-            }
-            return LateGet(Instance, null, "get_Item", Arguments, ArgumentNames, null, null);
+            var indices = new int[Arguments.Length];
+            for (int i = 0; i < indices.Length; i++) indices[i] = Conversions.ToInteger(Arguments[i]);
+            return ((Array)Instance).GetValue(indices);
         }
     }
 }
