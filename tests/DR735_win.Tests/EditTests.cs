@@ -128,11 +128,7 @@ namespace DR735_win.Tests
                 Assert.Equal("145.500000", form.dgv[0, 9].Value);
 
                 form.dgv.Rows[5].Selected = true;
-                using (var box = new Ui.Message())
-                {
-                    Keys(form.dgv, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C);
-                    Assert.Equal("NG", box.Text);
-                }
+                Assert.Equal("NG", Ui.MessageOf(() => Keys(form.dgv, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C)));
 
                 form.dgv.ClearSelection();
                 foreach (int row in new[] { 5, 1212, 1213 })

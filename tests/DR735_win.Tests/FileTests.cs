@@ -35,17 +35,6 @@ namespace DR735_win.Tests
                 item.PerformClick();
         }
 
-        private static string ChooseWithMessage(string path, ToolStripItem item)
-        {
-            using (var message = new Ui.Message())
-            using (Ui.AnswerFile(path))
-            {
-                item.PerformClick();
-                return message.Text;
-            }
-        }
-
-
         [Fact]
         public void SaveWritesEveryBlockAndNamesTheFileInTheTitle()
         {
@@ -152,7 +141,7 @@ namespace DR735_win.Tests
                 Choose(path, form.ExportToolStripMenuItem);
 
                 form = Ui.StartForm();
-                Assert.Null(ChooseWithMessage(path, form.ImportToolStripMenuItem));
+                Assert.Null(Ui.MessageOf(() => Choose(path, form.ImportToolStripMenuItem)));
                 Assert.Equal("145.200000", form.dgv[0, 20].Value);
                 Assert.Equal("L", form.dgv[9, 20].Value);
                 Assert.Equal("CLB", form.dgv[15, 20].Value);
@@ -171,7 +160,7 @@ namespace DR735_win.Tests
             Ui.Run(() =>
             {
                 Form1 form = Ui.StartForm();
-                Assert.Equal(message, ChooseWithMessage(path, form.ImportToolStripMenuItem));
+                Assert.Equal(message, Ui.MessageOf(() => Choose(path, form.ImportToolStripMenuItem)));
                 Assert.Equal("145.000000", form.dgv[0, 30].Value);
                 Assert.Null(form.dgv[0, 31].Value);
                 Assert.Null(form.dgv[0, 32].Value);

@@ -17,25 +17,6 @@ namespace DR735_win.Tests
             return form;
         }
 
-        // Presses the button or menu item and hands back the message it showed, or null
-        private static string Press(ToolStripItem item)
-        {
-            using (var message = new Ui.Message())
-            {
-                item.PerformClick();
-                return message.Text;
-            }
-        }
-
-        private static string Press(Button button)
-        {
-            using (var message = new Ui.Message())
-            {
-                button.PerformClick();
-                return message.Text;
-            }
-        }
-
         [Fact]
         public void ReadFillsChannelsVfoColourSettingsAndDtmfFromTheRadio()
         {
@@ -52,7 +33,7 @@ namespace DR735_win.Tests
                 Ui.Run(() =>
                 {
                     Form1 form = StartOn(radio);
-                    Assert.Null(Press(form.btRead));
+                    Assert.Null(Ui.MessageOf(form.btRead.PerformClick));
                     Assert.Equal("145.500000", form.dgv[0, 5].Value);
                     Assert.Equal("", form.dgv[0, 6].Value);
                     Assert.Equal("146.000000", form.dgv[0, 1212].Value);
@@ -79,11 +60,11 @@ namespace DR735_win.Tests
                     Ui.Field<Button[]>(form, "btnColor")[3].BackColor = Color.FromArgb(0x12, 0x34, 0x56);
                     Ui.Field<ComboBox[]>(form, "cmbSettings")[6].SelectedIndex = 4;
                     form.dgvDTMF[0, 2].Value = "123#";
-                    Assert.Null(Press(form.WriteALLDataToolStripMenuItem));
+                    Assert.Null(Ui.MessageOf(form.WriteALLDataToolStripMenuItem.PerformClick));
                     Assert.False(form.pbar.Visible);
 
                     form = StartOn(radio);
-                    Assert.Null(Press(form.btRead));
+                    Assert.Null(Ui.MessageOf(form.btRead.PerformClick));
                     Assert.Equal("433.500000", form.dgv[0, 7].Value);
                     Assert.Equal(Color.FromArgb(0x12, 0x34, 0x56).ToArgb(), Ui.Field<Button[]>(form, "btnColor")[3].BackColor.ToArgb());
                     Assert.Equal(4, Ui.Field<ComboBox[]>(form, "cmbSettings")[6].SelectedIndex);
@@ -102,7 +83,7 @@ namespace DR735_win.Tests
                 Ui.Run(() =>
                 {
                     Form1 form = StartOn(radio);
-                    Assert.Null(Press(form.btRead));
+                    Assert.Null(Ui.MessageOf(form.btRead.PerformClick));
                     Assert.Equal(title, form.Text);
                 });
         }
@@ -114,8 +95,8 @@ namespace DR735_win.Tests
                 Ui.Run(() =>
                 {
                     Form1 form = StartOn(radio);
-                    Assert.Equal("MODEL NG", Press(form.btRead));
-                    Assert.Equal("MODEL NG", Press(form.WriteALLDataToolStripMenuItem));
+                    Assert.Equal("MODEL NG", Ui.MessageOf(form.btRead.PerformClick));
+                    Assert.Equal("MODEL NG", Ui.MessageOf(form.WriteALLDataToolStripMenuItem.PerformClick));
                     Assert.False(form.pbar.Visible);
                 });
         }
@@ -131,18 +112,18 @@ namespace DR735_win.Tests
                     // A channel the Japanese radio takes is outside the European one's VHF band
                     Assert.Equal("OK", japan.Send("AL~EEPEL0140W" + Ui.Record(150000000)));
                     Form1 form = StartOn(japan);
-                    Assert.Null(Press(form.btRead));
+                    Assert.Null(Ui.MessageOf(form.btRead.PerformClick));
                     form.cmbCom.SelectedItem = europe.Port;
-                    Assert.Equal("Memory NG:5", Press(form.WriteALLDataToolStripMenuItem));
+                    Assert.Equal("Memory NG:5", Ui.MessageOf(form.WriteALLDataToolStripMenuItem.PerformClick));
                     Assert.Equal(Erased, europe.Send("AL~EEPEL0140R"));
 
                     var settings = Ui.Field<ComboBox[]>(form, "cmbSettings");
                     settings[3].SelectedIndex = 2;
-                    Assert.Equal("L band NG", Press(form.WriteALLDataToolStripMenuItem));
+                    Assert.Equal("L band NG", Ui.MessageOf(form.WriteALLDataToolStripMenuItem.PerformClick));
                     settings[3].SelectedIndex = 0;
                     settings[4].SelectedIndex = 2;
                     form.cmbCom.SelectedItem = russia.Port;
-                    Assert.Equal("R band NG", Press(form.WriteALLDataToolStripMenuItem));
+                    Assert.Equal("R band NG", Ui.MessageOf(form.WriteALLDataToolStripMenuItem.PerformClick));
                 });
         }
 
@@ -154,7 +135,7 @@ namespace DR735_win.Tests
             {
                 Form1 form = StartOn(radio);
                 radio.Dispose();
-                Assert.Equal("ERR", Press(form.btRead));
+                Assert.Equal("ERR", Ui.MessageOf(form.btRead.PerformClick));
                 Assert.True(form.btRead.Enabled);
             });
         }
@@ -172,7 +153,7 @@ namespace DR735_win.Tests
                     form.chkSelected.Checked = true;
                     form.dgv.ClearSelection();
                     form.dgv.Rows[3].Selected = true;
-                    Assert.Null(Press(form.btRead));
+                    Assert.Null(Ui.MessageOf(form.btRead.PerformClick));
                     Assert.Equal("145.300000", form.dgv[0, 3].Value);
                     Assert.Null(form.dgv[0, 4].Value);
 
@@ -181,7 +162,7 @@ namespace DR735_win.Tests
                     memory[4] = Ui.Record(146400000);
                     form.dgv.ClearSelection();
                     form.dgv.Rows[4].Selected = true;
-                    Assert.Null(Press(form.WriteALLDataToolStripMenuItem));
+                    Assert.Null(Ui.MessageOf(form.WriteALLDataToolStripMenuItem.PerformClick));
                 });
                 Assert.Equal(Ui.Record(145300000), radio.Send("AL~EEPEL00C0R"));
                 Assert.Equal(Ui.Record(146400000), radio.Send("AL~EEPEL0100R"));

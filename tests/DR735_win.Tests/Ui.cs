@@ -133,6 +133,16 @@ namespace DR735_win.Tests
             }
         }
 
+        // Runs act, pressing OK on a message box it shows; hands back that message, or null
+        public static string MessageOf(Action act)
+        {
+            using (var message = new Message())
+            {
+                act();
+                return message.Text;
+            }
+        }
+
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
