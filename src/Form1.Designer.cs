@@ -712,7 +712,7 @@ namespace DR735_win
             this.GroupBox1.Controls.Add(this.rdoEG);
             this.GroupBox1.Location = new System.Drawing.Point(1107, 40);
             this.GroupBox1.Name = "GroupBox1";
-            this.GroupBox1.Size = new System.Drawing.Size(90, 105);
+            this.GroupBox1.Size = new System.Drawing.Size(75, 105);
             this.GroupBox1.TabIndex = 2;
             this.GroupBox1.TabStop = false;
             this.GroupBox1.Text = "Region";
@@ -761,14 +761,14 @@ namespace DR735_win
             this.cmbCom.FormattingEnabled = true;
             this.cmbCom.Location = new System.Drawing.Point(1107, 153);
             this.cmbCom.Name = "cmbCom";
-            this.cmbCom.Size = new System.Drawing.Size(90, 20);
+            this.cmbCom.Size = new System.Drawing.Size(75, 20);
             this.cmbCom.TabIndex = 3;
             //
             //btRead
             //
             this.btRead.Location = new System.Drawing.Point(1107, 179);
             this.btRead.Name = "btRead";
-            this.btRead.Size = new System.Drawing.Size(90, 23);
+            this.btRead.Size = new System.Drawing.Size(75, 23);
             this.btRead.TabIndex = 4;
             this.btRead.Text = "Read";
             this.btRead.UseVisualStyleBackColor = true;
@@ -777,7 +777,7 @@ namespace DR735_win
             //
             this.btWrite.Location = new System.Drawing.Point(1107, 208);
             this.btWrite.Name = "btWrite";
-            this.btWrite.Size = new System.Drawing.Size(90, 23);
+            this.btWrite.Size = new System.Drawing.Size(75, 23);
             this.btWrite.TabIndex = 5;
             this.btWrite.Text = "Write";
             this.btWrite.UseVisualStyleBackColor = true;

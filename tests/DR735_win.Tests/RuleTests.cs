@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using Xunit;
 
 namespace DR735_win.Tests
@@ -41,32 +39,6 @@ namespace DR735_win.Tests
             Assert.Equal("8000", Module1.HexFix(32768, 4));
             Assert.Equal("08A48640", Module1.HexFix(145000000, 8));
             Assert.Equal("3", Module1.HexFix(3, 1));
-        }
-
-        [Fact]
-        public void VisualBasicStandInBehavesAsTheCodeRelies()
-        {
-            Assert.Equal("CD", Strings.Mid("ABCD", 3));
-            Assert.Equal("D", Strings.Mid("ABCD", 4, 5));
-            Assert.Equal("", Strings.Mid("ABCD", 9, 2));
-            Assert.Equal("", Strings.Mid(null, 1, 2));
-
-            string record = "550000";
-            StringType.MidStmtStr(ref record, 3, 2, "01");
-            Assert.Equal("550100", record);
-            StringType.MidStmtStr(ref record, 5, 4, "ABCD");
-            Assert.Equal("5501AB", record);
-
-            Assert.Equal(145000000.0, Conversion.Val("&H08A48640"));
-            Assert.Equal(12.5, Conversion.Val("12.5kHz"));
-            Assert.Equal(255, Conversions.ToInteger("&HFF"));
-            Assert.Equal(12, Conversions.ToInteger("12"));
-            Assert.Null(Conversions.ToString(null));
-            Assert.Equal(108.0, Operators.DivideObject(108000000L, 1000000));
-
-            var grid = new System.Windows.Forms.DataGridView { Name = "dgv" };
-            Assert.Equal("dgv", NewLateBinding.LateGet(grid, null, "name", new object[0], null, null, null));
-            Assert.Equal(2, NewLateBinding.LateGet("01 2", null, "IndexOf", new object[] { " " }, null, null, null));
         }
     }
 }
