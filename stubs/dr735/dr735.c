@@ -17,6 +17,7 @@
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <sys/prctl.h>
 #include <termios.h>
 #include <unistd.h>
 
@@ -136,6 +137,8 @@ int main(int argc, char **argv)
     signal(SIGTERM, stop);
     signal(SIGINT, stop);
     signal(SIGHUP, stop);
+    /* a radio whose starter ends goes too, so no radio outlives a run */
+    prctl(PR_SET_PDEATHSIG, SIGTERM);
 
     /* the slave stays open here too, so the program may open and close the port freely */
     while (read(master, &c, 1) == 1) {

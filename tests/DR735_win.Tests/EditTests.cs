@@ -224,7 +224,7 @@ namespace DR735_win.Tests
                     Assert.True(helped);
 
                     form.cmbCom.SelectedItem = radio.Port;
-                    form.btRead.PerformClick();
+                    Assert.Null(Ui.MessageOf(form.btRead.PerformClick));
                     Assert.Equal("DR735_win [144-146 / 430-440 MHz]", form.Text);
                     form.rdoT.Checked = true;
                     Assert.Equal("DR735_win [108-136 / 144-146 / 430-440 MHz]", form.Text);

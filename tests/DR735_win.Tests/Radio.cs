@@ -35,8 +35,8 @@ namespace DR735_win.Tests
         {
             if (!process.HasExited)
             {
-                Process.Start("kill", process.Id.ToString()).WaitForExit();
-                process.WaitForExit();
+                Process.Start("kill", process.Id.ToString()).WaitForExit(5000);
+                process.WaitForExit(5000);
             }
         }
     }

@@ -32,14 +32,29 @@ namespace DR735_win.Tests
             invoker = control;
         }
 
+        // A run still going after a minute waits on a dialog no test answers: that dialog is closed and the test fails
         public static void Run(Action action)
         {
             Exception error = null;
-            invoker.Invoke(new Action(() =>
+            var done = new ManualResetEvent(false);
+            invoker.BeginInvoke(new Action(() =>
             {
                 try { action(); }
                 catch (Exception e) { error = e; }
+                done.Set();
             }));
+            if (!done.WaitOne(TimeSpan.FromMinutes(1)))
+            {
+                string open = null;
+                invoker.BeginInvoke(new Action(() =>
+                {
+                    var dialogs = Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList();
+                    open = string.Join(", ", dialogs.Select(f => f.GetType().Name + " " + (f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) ?? f.Text)));
+                    dialogs.ForEach(f => f.Close());
+                }));
+                done.WaitOne(TimeSpan.FromSeconds(10));
+                throw new TimeoutException("no answer within a minute; open dialogs: " + open);
+            }
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
 
