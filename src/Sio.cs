@@ -22,6 +22,7 @@ namespace DR735_win
                     port.Open();
                 }
                 port.ReadTimeout = timeout;
+                port.WriteTimeout = timeout;
                 port.DiscardInBuffer();
                 port.Write(command + "\r\n");
                 return port.ReadLine();

@@ -14,25 +14,29 @@ namespace DR735_win.Tests
     {
         private static Control invoker;
 
+        // A UI thread that can't start fails the tests that need it, with its reason
         static Ui()
         {
             var ready = new ManualResetEvent(false);
             Control control = null;
+            Exception failure = null;
             var thread = new Thread(() =>
             {
-                control = new Control();
-                control.CreateControl();
+                try { control = new Control(); control.CreateControl(); }
+                catch (Exception e) { failure = e; }
                 ready.Set();
-                Application.Run();
+                if (failure == null) Application.Run();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
-            ready.WaitOne();
+            if (!ready.WaitOne(TimeSpan.FromMinutes(1)))
+                throw new TimeoutException("no UI thread within a minute");
+            if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
             invoker = control;
         }
 
-        // A run still going after a minute waits on a dialog no test answers: that dialog is closed and the test fails
+        // A run still going after a minute waits on a dialog no test answers: it is closed and the test fails
         public static void Run(Action action)
         {
             Exception error = null;
