@@ -20,7 +20,7 @@ namespace DR735_win
             base.Dispose(disposing);
         }
 
-        // Channel rows 0 - NUM_CH: 000-999, L00-L99, r00-r99, P1A-P5b, APL, APH, CAV, CAU, d00-d99
+        // Channel rows 0 - NUM_CH: 000-999, L00-L99, r00-r99, P1A-P5b, APL, APH, CAV, CAU, d00-d99 (a Left and a Right row each)
         private const int NUM_CH = 1413;
 
         // Radio addresses of the 64-byte blocks the code gives no value for
@@ -781,12 +781,11 @@ namespace DR735_win
             this.btWrite.TabIndex = 5;
             this.btWrite.Text = "Write";
             this.btWrite.UseVisualStyleBackColor = true;
-            this.btWrite.Visible = false;
             //
             //chkSelected
             //
             this.chkSelected.AutoSize = true;
-            this.chkSelected.Location = new System.Drawing.Point(1107, 208);
+            this.chkSelected.Location = new System.Drawing.Point(1107, 237);
             this.chkSelected.Name = "chkSelected";
             this.chkSelected.Size = new System.Drawing.Size(94, 16);
             this.chkSelected.TabIndex = 6;

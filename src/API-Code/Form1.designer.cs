@@ -24,7 +24,7 @@ namespace DR735_win
 
 		private string ReadRadio()
 		{
-			bool flag = Operators.CompareString(sio.SioSendData("AL~", 100), "OK", false) != 0;
+			bool flag = Operators.CompareString(sio.SioSendData("AL~DR735J", 100), "OK", false) != 0;
 			if (flag)
 			{
 				return "ERR";

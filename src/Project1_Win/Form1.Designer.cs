@@ -144,7 +144,7 @@ namespace DR735_win
             btWrite.Left = cmbCom.Left;
             btWrite.Top = 208;
             chkSelected.Left = cmbCom.Left;
-            chkSelected.Top = 208;
+            chkSelected.Top = 237;
             this.Width = TabControl1.Width + 120;
             pbar.Left = 500;
             pbar.Width = TabControl1.Width - (pbar.Left - TabControl1.Left) - 20;

@@ -185,8 +185,8 @@ namespace DR735_win
         }
         private void txt1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
-                dgvDTMF.Height = Conversions.ToInteger(txt1.Text);
+            if (e.KeyCode == Keys.Return && int.TryParse(txt1.Text, out int height))
+                dgvDTMF.Height = height;
         }
 
         private void dgvDTMF_CellParsing(object sender, DataGridViewCellParsingEventArgs e)

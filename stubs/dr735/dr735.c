@@ -2,7 +2,7 @@
  * Stand-in for the Alinco DR-735 radio (a device, not rebuilt): a radio on a pseudo-terminal.
  * It links the pty's slave to the given name (for example /dev/ttyUSB735, which Mono's
  * SerialPort.GetPortNames lists) and answers each "\r\n"-ended command with one reply line:
- *   AL~ -> OK, AL~WHO -> the model, AL~DR735J -> OK, AL~RESET -> OK,
+ *   AL~WHO -> the model, AL~DR735J -> OK, AL~RESET -> OK, any other command -> NG,
  *   AL~EEPEL<aaaa>R / AL~EEPDL<aaaa>R -> the 64 bytes at hex address aaaa of EL or DL memory,
  *   as 128 hex characters; ...W<128 hex> stores them and answers OK.
  * Its memory starts erased (FF) but for the settings, colour and DTMF blocks of DL memory,
@@ -58,7 +58,7 @@ static void answer(const char *command, char *reply)
 {
     unsigned int address;
     unsigned char *memory;
-    if (strcmp(command, "AL~") == 0 || strcmp(command, "AL~DR735J") == 0 || strcmp(command, "AL~RESET") == 0) {
+    if (strcmp(command, "AL~DR735J") == 0 || strcmp(command, "AL~RESET") == 0) {
         strcpy(reply, "OK");
         return;
     }

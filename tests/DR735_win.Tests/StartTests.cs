@@ -35,6 +35,8 @@ namespace DR735_win.Tests
                 Assert.Equal(16, form.TabPage1.Controls.OfType<Button>().Count());
 
                 Assert.Equal(SerialPortCount(), form.cmbCom.Items.Count);
+                Assert.True(form.btWrite.Visible && form.chkSelected.Visible);
+                Assert.False(form.btWrite.Bounds.IntersectsWith(form.chkSelected.Bounds));
                 Assert.Equal("DR735_win [108-136 / 136-174 / 400-480 MHz]", form.Text);
             });
         }
