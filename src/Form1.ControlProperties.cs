@@ -219,7 +219,7 @@ namespace DR735_win
 			set
 			{
 				var withEventsField__dgvKeyDownEventHandler = new global::System.Windows.Forms.KeyEventHandler(dgv_KeyDown);
-				var withEventsField__dgvCellDoubleClickEventHandler = new global::System.Windows.Forms.DataGridViewCellEventHandler(DataGridView1_CellDoubleClick);
+				var withEventsField__dgvCellDoubleClickEventHandler = new global::System.Windows.Forms.DataGridViewCellEventHandler(dgv_CellDoubleClick);
 				if (_dgv != null)
 				{
 					_dgv.KeyDown -= withEventsField__dgvKeyDownEventHandler;
@@ -286,7 +286,7 @@ namespace DR735_win
 			set
 			{
 				var withEventsField__dgvKeyDownEventHandler = new global::System.Windows.Forms.KeyEventHandler(dgv_KeyDown);
-				var withEventsField__dgvCellDoubleClickEventHandler = new global::System.Windows.Forms.DataGridViewCellEventHandler(DataGridView1_CellDoubleClick);
+				var withEventsField__dgvCellDoubleClickEventHandler = new global::System.Windows.Forms.DataGridViewCellEventHandler(dgv_CellDoubleClick);
 				if (_dgv2 != null)
 				{
 					_dgv2.KeyDown -= withEventsField__dgvKeyDownEventHandler;

@@ -343,10 +343,10 @@ namespace DR735_win {
         {
             if (!(this.chkSelected.Checked && !this.dgv.Rows[ch].Selected))
             {
-                string cHadr = Module1.HexFix((int)adr, 4);
+                string chAdr = Module1.HexFix((int)adr, 4);
                 // 例 "AL~EEPDL00008R"
                 string str1;
-                str1 = "AL~EEPDL" + cHadr + "R"; 
+                str1 = "AL~EEPDL" + chAdr + "R"; 
                 this.strRx = this.sio.SioSendData(str1, 500);
 
                 if (string.IsNullOrEmpty(this.strRx) || (this.strRx.Length != 128)) { return 1;}
@@ -364,7 +364,7 @@ namespace DR735_win {
         {
             long num2;
             string s = "";
-            string cHadr;
+            string chAdr;
             if (this.chkSelected.Checked && !this.dgv.Rows[ch].Selected)
             {
                 //プログレスバー
@@ -377,19 +377,19 @@ namespace DR735_win {
             {
                 if (Operators.CompareString(Strings.Mid(this.strMem[ch], 1, 2), "55", false) == 0)
                 {
-                    string netAddr = Strings.Mid(this.strMem[ch], 15, 2) + Strings.Mid(this.strMem[ch], 13, 2) + Strings.Mid(this.strMem[ch], 11, 2) + Strings.Mid(this.strMem[ch], 9, 2);
-                    num2 = (long)Math.Round(Conversion.Val("&H" + netAddr));
-                    netAddr = Module1.CheckFreq(num2, 0, ch);
-                    if (!string.IsNullOrEmpty(netAddr))
+                    string strFreq = Strings.Mid(this.strMem[ch], 15, 2) + Strings.Mid(this.strMem[ch], 13, 2) + Strings.Mid(this.strMem[ch], 11, 2) + Strings.Mid(this.strMem[ch], 9, 2);
+                    num2 = (long)Math.Round(Conversion.Val("&H" + strFreq));
+                    strFreq = Module1.CheckFreq(num2, 0, ch);
+                    if (!string.IsNullOrEmpty(strFreq))
                     {
                         s = "Memory NG: " + this.dgv.Rows[ch].HeaderCell.Value;
                         return s;
                     }
                 }
 
-                cHadr = Module1.HexFix((int)adr, 4);
+                chAdr = Module1.HexFix((int)adr, 4);
                 // 例 "AL~EEPDL00008W" + データ
-                string cmdstr = "AL~EEPDL" + cHadr + "W" + this.strMem[ch];
+                string cmdstr = "AL~EEPDL" + chAdr + "W" + this.strMem[ch];
 
                 // "OK"判定
                 if (Operators.CompareString(this.sio.SioSendData(cmdstr, 500), "OK", false) != 0)
@@ -409,8 +409,8 @@ namespace DR735_win {
 
         private int VFOread(long adr, int ch)
         {
-            string cHadr = Module1.HexFix((int)adr, 4);
-            string cmdstr = "AL~EEPDL" + cHadr + "R";
+            string chAdr = Module1.HexFix((int)adr, 4);
+            string cmdstr = "AL~EEPDL" + chAdr + "R";
             this.strRx = this.sio.SioSendData(cmdstr, 500);
             if (string.IsNullOrEmpty(this.strRx) || (this.strRx.Length != 128)) { return 1;  }
             this.strVFO[ch] = this.strRx;
@@ -427,18 +427,18 @@ namespace DR735_win {
             string s = "";
             if (Operators.CompareString(Strings.Mid(this.strVFO[ch], 1, 2), "55", false) == 0)
             {
-                string netHex = Strings.Mid(this.strVFO[ch], 15, 2) + Strings.Mid(this.strVFO[ch], 13, 2) + Strings.Mid(this.strVFO[ch], 11, 2) + Strings.Mid(this.strVFO[ch], 9, 2);
-                num2 = (long)Math.Round(Conversion.Val("&H" + netHex));
-                netHex = Module1.CheckFreq(num2, 1, ch);
-                if (!string.IsNullOrEmpty(netHex))
+                string strFreq = Strings.Mid(this.strVFO[ch], 15, 2) + Strings.Mid(this.strVFO[ch], 13, 2) + Strings.Mid(this.strVFO[ch], 11, 2) + Strings.Mid(this.strVFO[ch], 9, 2);
+                num2 = (long)Math.Round(Conversion.Val("&H" + strFreq));
+                strFreq = Module1.CheckFreq(num2, 1, ch);
+                if (!string.IsNullOrEmpty(strFreq))
                 {
                     s = "VFO NG: " + this.dgv2.Rows[ch].HeaderCell.Value;
                     return s;
                 }
             }
 
-            string cHadr = Module1.HexFix((int)adr, 4);
-            string cmdstr = "AL~EEPDL" + cHadr + "W" + this.strVFO[ch];
+            string chAdr = Module1.HexFix((int)adr, 4);
+            string cmdstr = "AL~EEPDL" + chAdr + "W" + this.strVFO[ch];
             if (Operators.CompareString(this.sio.SioSendData(cmdstr, 500), "OK", false) != 0)
             {
                 s = "VFO NG";

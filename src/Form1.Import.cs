@@ -74,13 +74,12 @@ namespace DR735_win
             string s;
             string[] record;
             string[] s_sft;
-            string fname_r = "";
+            string strTmp = "";
 
             string fpath = SelectOpenFile("csv files(*.csv)|*.csv|All files(*.*)|*.*");
             if (string.IsNullOrEmpty(fpath)) return;
-            fname_r = fpath;
             try {
-            string[] s_line = System.IO.File.ReadAllLines(fname_r, sjisEnc);
+            string[] s_line = System.IO.File.ReadAllLines(fpath, sjisEnc);
 
               for (num = 0; num <= (s_line.Length - 1); num++)
               {
@@ -101,13 +100,13 @@ namespace DR735_win
 
             bool blankFreq = false;
 		    if (Regex.IsMatch(record[(int)csv.freq], @"^\d{3}\.\d{0,6}$")) {
-		        fname_r = record[(int)csv.freq];
-		        while (fname_r.Length <10) {
-		            fname_r = fname_r + "0";
+		        strTmp = record[(int)csv.freq];
+		        while (strTmp.Length <10) {
+		            strTmp = strTmp + "0";
 		        }
-		        fname_r = Regex.Replace(fname_r, @"\.", "");
+		        strTmp = Regex.Replace(strTmp, @"\.", "");
             } else if (Regex.IsMatch(record[(int)csv.freq], @"^\d{3}$")) {
-              fname_r = record[(int)csv.freq] + "000000";
+              strTmp = record[(int)csv.freq] + "000000";
             } else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(record[(int)csv.freq], "", false) == 0) {
               blankFreq = true;
             }  else {
@@ -116,25 +115,24 @@ namespace DR735_win
               }
 
             if (!blankFreq) {
-              lngFreq = (long)Math.Round(Conversion.Val(fname_r));
-          	  fname_r = Module1.CheckFreq(lngFreq, 0, Conversions.ToInteger(record[(int)csv.serial]));
-              if (!string.IsNullOrEmpty(fname_r))
+              lngFreq = (long)Math.Round(Conversion.Val(strTmp));
+          	  strTmp = Module1.CheckFreq(lngFreq, 0, Conversions.ToInteger(record[(int)csv.serial]));
+              if (!string.IsNullOrEmpty(strTmp))
               {
                   MessageBox.Show("Freq NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
                   break; 
               }
 
-            fname_r = Module1.HexFix((int)lngFreq,8);
+            strTmp = Module1.HexFix((int)lngFreq,8);
             //hex32の計算
-            fname_r = Strings.Mid(fname_r, 7, 2) + Strings.Mid(fname_r, 5, 2) + Strings.Mid(fname_r, 3, 2) + Strings.Mid(fname_r, 1, 2);
-            StringType.MidStmtStr(ref s, 9, 8, fname_r);
+            strTmp = Strings.Mid(strTmp, 7, 2) + Strings.Mid(strTmp, 5, 2) + Strings.Mid(strTmp, 3, 2) + Strings.Mid(strTmp, 1, 2);
+            StringType.MidStmtStr(ref s, 9, 8, strTmp);
 
             //cnameの計算
-            int num4 = Strings.Len(record[(int)csv.cname]);
-            for (i_c = 1; i_c <= num4; i_c++)
+            for (i_c = 1; i_c <= Strings.Len(record[(int)csv.cname]); i_c++)
             {
-                fname_r = Strings.Mid(record[(int)csv.cname], i_c, 1);
-                int p = Conversions.ToInteger(NewLateBinding.LateGet(Module1.strName, null, "IndexOf", new object[] { fname_r }, null, null, null));
+                strTmp = Strings.Mid(record[(int)csv.cname], i_c, 1);
+                int p = Conversions.ToInteger(NewLateBinding.LateGet(Module1.strName, null, "IndexOf", new object[] { strTmp }, null, null, null));
                 if (p >= 0){
                     p = p + 48;
                     StringType.MidStmtStr(ref s, 49 + ((i_c - 1) * 2), 2, Module1.HexFix(p,2));
@@ -148,7 +146,7 @@ namespace DR735_win
             //shift freqの計算
             if (Regex.IsMatch(record[(int)csv.sfreq], @"^\d{1,2}$"))
             {
-                fname_r = (record[(int)csv.sfreq] + "000000");
+                strTmp = (record[(int)csv.sfreq] + "000000");
             }
             else if (Regex.IsMatch(record[(int)csv.sfreq], @"^\d{0,2}\.\d{0,6}$"))
             {
@@ -158,24 +156,24 @@ namespace DR735_win
                     s_sft[1] = s_sft[1] + "0";
                 }
 
-                fname_r = (s_sft[0] + s_sft[1]);
+                strTmp = (s_sft[0] + s_sft[1]);
             }
             else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(record[(int)csv.sfreq], "", false) == 0)
             {
-                fname_r = "0";
+                strTmp = "0";
             }
             else
             {
                 MessageBox.Show("Shift Freq NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
                 break; 
             }
-            if (Conversion.Val(fname_r) >= 100000000) {
+            if (Conversion.Val(strTmp) >= 100000000) {
                 MessageBox.Show("Shift Freq NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
                 break; 
             }
-            fname_r = Module1.HexFix((int)Math.Round(Conversion.Val(fname_r)),8);
-            fname_r = Strings.Mid(fname_r, 7, 2) + Strings.Mid(fname_r, 5, 2) + Strings.Mid(fname_r, 3, 2) + Strings.Mid(fname_r, 1, 2);
-            StringType.MidStmtStr(ref s, 17, 8, fname_r);
+            strTmp = Module1.HexFix((int)Math.Round(Conversion.Val(strTmp)),8);
+            strTmp = Strings.Mid(strTmp, 7, 2) + Strings.Mid(strTmp, 5, 2) + Strings.Mid(strTmp, 3, 2) + Strings.Mid(strTmp, 1, 2);
+            StringType.MidStmtStr(ref s, 17, 8, strTmp);
 
             //シフトの計算
             if (Operators.CompareString(record[(int)csv.shift], "", false) == 0)
@@ -220,10 +218,10 @@ namespace DR735_win
 
             //T-codeの計算
             if (Operators.CompareString(record[(int)csv.tenc], "", false) == 0) { } else {
-            fname_r = record[(int)csv.tenc];
+            strTmp = record[(int)csv.tenc];
             for (i_c = 0; i_c <= (Module1.arTone.Length - 1); i_c++)
             {
-                if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(fname_r, RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Module1.arTone, new object[] { i_c }, null)), false))
+                if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(strTmp, RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Module1.arTone, new object[] { i_c }, null)), false))
                 {
                     StringType.MidStmtStr(ref s, 29, 2, Module1.HexFix(i_c,2));
                     break;
@@ -236,10 +234,10 @@ namespace DR735_win
             }
 
             if (Operators.CompareString(record[(int)csv.tdec], "", false) == 0) { } else { 
-            fname_r = record[(int)csv.tdec];
+            strTmp = record[(int)csv.tdec];
             for (i_c = 0; i_c <= (Module1.arTone.Length - 1); i_c++)
             {
-                 if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(fname_r, RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Module1.arTone, new object[] { i_c }, null)), false)) {
+                 if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(strTmp, RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Module1.arTone, new object[] { i_c }, null)), false)) {
                     StringType.MidStmtStr(ref s, 31, 2, Module1.HexFix(i_c,2));
                     break;
                 }
@@ -252,14 +250,14 @@ namespace DR735_win
 
             //DCS codeの計算
             if (Operators.CompareString(record[(int)csv.dcs], "", false) == 0) { } else { 
-            fname_r = record[(int)csv.dcs];
+            strTmp = record[(int)csv.dcs];
 
-            while (fname_r.Length < 3) {
-                fname_r = "0" + fname_r;
+            while (strTmp.Length < 3) {
+                strTmp = "0" + strTmp;
             }
             for (i_c = 0; i_c <= (Module1.arDcs.Length - 1); i_c++)
             {
-                if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(fname_r, RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Module1.arDcs, new object[] { i_c }, null)), false))
+                if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(strTmp, RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Module1.arDcs, new object[] { i_c }, null)), false))
                 {
                     StringType.MidStmtStr(ref s, 33, 2, Module1.HexFix(i_c,2));
                     StringType.MidStmtStr(ref s, 35, 2, Module1.HexFix(i_c,2));
@@ -382,8 +380,8 @@ namespace DR735_win
 	        if (Operators.CompareString(record[(int)csv.color0], "", false) == 0)
 	        { } else {
                 if (Regex.IsMatch(record[(int)csv.color0],@"^CL[0-9A-F]$")) {
-                    fname_r = Regex.Replace(record[(int)csv.color0], "CL", "");
-                    StringType.MidStmtStr(ref s, 65, 2, Module1.HexFix((int)Math.Round(Conversion.Val("&H" + fname_r)), 2));
+                    strTmp = Regex.Replace(record[(int)csv.color0], "CL", "");
+                    StringType.MidStmtStr(ref s, 65, 2, Module1.HexFix((int)Math.Round(Conversion.Val("&H" + strTmp)), 2));
                 } else {
                     MessageBox.Show("CL SB NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
                     break; 
@@ -394,8 +392,8 @@ namespace DR735_win
 	        if (Operators.CompareString(record[(int)csv.color1], "", false) == 0)
 	        { } else {
                 if (Regex.IsMatch(record[(int)csv.color1],@"^CL[0-9A-F]$")) {
-                    fname_r = Regex.Replace(record[(int)csv.color1], "CL", "");
-                    StringType.MidStmtStr(ref s, 67, 2, Module1.HexFix((int)Math.Round(Conversion.Val("&H" + fname_r)), 2));
+                    strTmp = Regex.Replace(record[(int)csv.color1], "CL", "");
+                    StringType.MidStmtStr(ref s, 67, 2, Module1.HexFix((int)Math.Round(Conversion.Val("&H" + strTmp)), 2));
                 } else {
                     MessageBox.Show("CL RX NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
                     break; 
@@ -406,8 +404,8 @@ namespace DR735_win
    	        if (Operators.CompareString(record[(int)csv.color2], "", false) == 0)
     	    {} else {
                 if (Regex.IsMatch(record[(int)csv.color2],@"^CL[0-9A-F]$")) {
-                    fname_r = Regex.Replace(record[(int)csv.color2], "CL", "");
-                    StringType.MidStmtStr(ref s, 69, 2, Module1.HexFix((int)Math.Round(Conversion.Val("&H" + fname_r)), 2));
+                    strTmp = Regex.Replace(record[(int)csv.color2], "CL", "");
+                    StringType.MidStmtStr(ref s, 69, 2, Module1.HexFix((int)Math.Round(Conversion.Val("&H" + strTmp)), 2));
                 } else {
                     MessageBox.Show("CL TX NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
                     break; 
@@ -415,26 +413,26 @@ namespace DR735_win
     	    }
 
             //メモリーバンクの処理
-            fname_r = record[(int)csv.bank];
-            if (Regex.IsMatch(fname_r, @"^[ *-]*$")) {
-                if (Operators.CompareString(fname_r, "", false) == 0)
+            strTmp = record[(int)csv.bank];
+            if (Regex.IsMatch(strTmp, @"^[ *-]*$")) {
+                if (Operators.CompareString(strTmp, "", false) == 0)
                 { } else {
-                    fname_r = Regex.Replace(fname_r, " ", "");
-                    if (!(fname_r.Length == 10)) {
+                    strTmp = Regex.Replace(strTmp, " ", "");
+                    if (!(strTmp.Length == 10)) {
                         MessageBox.Show("Bank NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
                         break; 
                     }
-                    num4 = 0;
+                    int bankCh = 0;
                     for (i_c = 1; i_c <= 10; i_c++)
                     {
-                        if (Operators.CompareString(Strings.Mid(fname_r, i_c, 1), "*", false) == 0)
+                        if (Operators.CompareString(Strings.Mid(strTmp, i_c, 1), "*", false) == 0)
                         {
-                            num4 = Conversions.ToInteger(Operators.AddObject(num4, NewLateBinding.LateIndexGet(Module1.arBankMaskBit, new object[] { i_c }, null)));
+                            bankCh = Conversions.ToInteger(Operators.AddObject(bankCh, NewLateBinding.LateIndexGet(Module1.arBankMaskBit, new object[] { i_c }, null)));
                         }
                     }
 
-                        fname_r = Module1.HexFix(num4,4);
-                        StringType.MidStmtStr(ref s, 113, 4, Strings.Mid(fname_r, 3, 2) + Strings.Mid(fname_r, 1, 2));
+                        strTmp = Module1.HexFix(bankCh,4);
+                        StringType.MidStmtStr(ref s, 113, 4, Strings.Mid(strTmp, 3, 2) + Strings.Mid(strTmp, 1, 2));
                 }
             } else {
                 MessageBox.Show("Bank NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
@@ -445,9 +443,9 @@ namespace DR735_win
 	        if (Operators.CompareString(record[(int)csv.pch], "", false) == 0)
 	        { } else {
                 if (Regex.IsMatch(record[(int)csv.pch],@"^\d{1,3}$")) {
-                fname_r = Module1.HexFix((int)Math.Round(Conversion.Val(record[(int)csv.pch]) + 32768), 4);
-                fname_r = Strings.Mid(fname_r, 3, 2) + Strings.Mid(fname_r, 1, 2);
-                StringType.MidStmtStr(ref s, 117, 4, fname_r);
+                strTmp = Module1.HexFix((int)Math.Round(Conversion.Val(record[(int)csv.pch]) + 32768), 4);
+                strTmp = Strings.Mid(strTmp, 3, 2) + Strings.Mid(strTmp, 1, 2);
+                StringType.MidStmtStr(ref s, 117, 4, strTmp);
                 } else {
                     MessageBox.Show("PCH NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
                     break; 
@@ -500,7 +498,7 @@ namespace DR735_win
 
 
 
-        private void RadioButton1_CheckedChanged(object sender, EventArgs e)
+        private void rdoJ_CheckedChanged(object sender, EventArgs e)
         {
             TITLE_FREQ_RANGE = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(" [" , Operators.DivideObject(Module1.AIR_L, 1000000)), "-"), Operators.DivideObject(Module1.AIR_H, 1000000)), " / "), Operators.DivideObject(Module1.VHF_L, 1000000)), "-"), Operators.DivideObject(Module1.VHF_H, 1000000)), " / "), Operators.DivideObject(Module1.UHF_L, 1000000)), "-"),Operators.DivideObject(Module1.UHF_H, 1000000)), " MHz]"));
 

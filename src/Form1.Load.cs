@@ -25,8 +25,8 @@ namespace DR735_win
                 portNames = My.MyProject.Computer.Ports.SerialPortNames.GetEnumerator();
                 while (portNames.MoveNext())
                 {
-                    string asrt = portNames.Current;
-                    cmbCom.Items.Add(asrt);
+                    string portName = portNames.Current;
+                    cmbCom.Items.Add(portName);
                 }
             }
 
@@ -241,7 +241,7 @@ namespace DR735_win
             {
                 void _CheckedChanged(object sender, global::System.EventArgs e)
                 {
-                    RadioButton1_CheckedChanged(sender, e);
+                    rdoJ_CheckedChanged(sender, e);
                 }
 
                 if (_rdoJ != null)

@@ -182,19 +182,19 @@ namespace DR735_win
 		// ファイルを開く
 		private string SelectOpenFile(string filter)
 		{
-			OpenFileDialog openFileDialog_Renamed = new OpenFileDialog();
+			OpenFileDialog openFileDialog = new OpenFileDialog();
 			string fileName = "";
 			if (!string.IsNullOrEmpty(filter))
 			{
-				openFileDialog_Renamed.Filter = filter;
+				openFileDialog.Filter = filter;
 			}
-			openFileDialog_Renamed.FilterIndex = 0;
-			openFileDialog_Renamed.RestoreDirectory = true;
-			openFileDialog_Renamed.CheckFileExists = false;
-			openFileDialog_Renamed.CheckPathExists = true;
-			if (openFileDialog_Renamed.ShowDialog() == DialogResult.OK)
+			openFileDialog.FilterIndex = 0;
+			openFileDialog.RestoreDirectory = true;
+			openFileDialog.CheckFileExists = false;
+			openFileDialog.CheckPathExists = true;
+			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				fileName = openFileDialog_Renamed.FileName;
+				fileName = openFileDialog.FileName;
 			}
 			return fileName;
 		}
@@ -202,19 +202,19 @@ namespace DR735_win
 		// ファイルを保存
 		private string SelectSaveFile(string filter)
 		{
-			SaveFileDialog saveFileDialog_Renamed = new SaveFileDialog();
+			SaveFileDialog saveFileDialog = new SaveFileDialog();
 			string fileName = "";
 			if (!string.IsNullOrEmpty(filter))
 			{
-				saveFileDialog_Renamed.Filter = filter;
+				saveFileDialog.Filter = filter;
 			}
-			saveFileDialog_Renamed.FilterIndex = 0;
-			saveFileDialog_Renamed.RestoreDirectory = true;
-			saveFileDialog_Renamed.CheckFileExists = false;
-			saveFileDialog_Renamed.CheckPathExists = true;
-			if (saveFileDialog_Renamed.ShowDialog() == DialogResult.OK)
+			saveFileDialog.FilterIndex = 0;
+			saveFileDialog.RestoreDirectory = true;
+			saveFileDialog.CheckFileExists = false;
+			saveFileDialog.CheckPathExists = true;
+			if (saveFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				fileName = saveFileDialog_Renamed.FileName;
+				fileName = saveFileDialog.FileName;
 			}
 			return fileName;
 		}
@@ -343,9 +343,9 @@ namespace DR735_win
 			sio.COMM = Conversions.ToString(cmbCom.SelectedItem);
 		}
 
-		//DataGridView1がダブルクリックされたとき
+		//dgvがダブルクリックされたとき
 		//表示されているセルの値をテキストボックスに表示する
-		private void DataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+		private void dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
 			if (e.RowIndex >= 0)
 			{
