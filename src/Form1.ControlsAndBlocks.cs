@@ -56,7 +56,7 @@ namespace DR735_win {
 
                 var label = this.lblSettings[i2];
                 label.Font = new Font("ＭＳ ゴシック", 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
-                label.Text = Conversions.ToString(NewLateBinding.LateIndexGet(this.arSettingsLabel, new object[] { i2 }, null));
+                label.Text = this.arSettingsLabel[i2];
                 label.Size = new Size(96, 20);
                 label.Location = new Point(10 + (label.Size.Width + 10) * (i2 % 10), 10 + (i2 / 10) * 50);
                 label.TabStop = false;

@@ -16,7 +16,7 @@ namespace DR735_win
         {
             if (e.KeyCode == Keys.Delete)
             {
-                if (NewLateBinding.LateGet(sender, null, "name", new object[0], null, null, null)?.ToString() == "dgv")
+                if (((Control)sender).Name == "dgv")
                 {
                     foreach (DataGridViewRow dgvr in dgv.SelectedRows)
                     {
@@ -42,7 +42,7 @@ namespace DR735_win
             else if ((e.Modifiers & Keys.Control) == Keys.Control && e.KeyCode == Keys.C)
 
             {
-                if (NewLateBinding.LateGet(sender, null, "name", new object[0], null, null, null).ToString() == "dgv" && dgv.Rows.GetRowCount(DataGridViewElementStates.Selected) == 1)
+                if (((Control)sender).Name == "dgv" && dgv.Rows.GetRowCount(DataGridViewElementStates.Selected) == 1)
                 {
                     strClip = Conversions.ToString(dgv.CurrentCellAddress.Y);
                 }
@@ -54,7 +54,7 @@ namespace DR735_win
             else if ((e.Modifiers & Keys.Control) == Keys.Control && e.KeyCode == Keys.V)
 
             {
-                if (NewLateBinding.LateGet(sender, null, "name", new object[0], null, null, null).ToString() == "dgv")
+                if (((Control)sender).Name == "dgv")
                 {
                     if (!string.IsNullOrEmpty(strClip))
                     {
@@ -197,7 +197,7 @@ namespace DR735_win
                 e.Value = dgvDTMF[0, dgvDTMF.CurrentCell.RowIndex].Value;
 
             if (Regex.IsMatch(Conversions.ToString(e.Value), "^[0-9A-Da-d*#-]{0,16}$"))
-                e.Value = NewLateBinding.LateGet(e.Value, null, "ToUpper", new object[0], null, null, null);
+                e.Value = e.Value.ToString().ToUpper();
             else
             {
                 e.Value = dgvDTMF[0, dgvDTMF.CurrentCell.RowIndex].Value;

@@ -202,7 +202,7 @@ namespace DR735_win
                 {
                     idxNum = Conversions.ToInteger("&H" + Strings.Mid(strData, i, 2));
                     if (idxNum >= 48 & idxNum < 96)
-                        strName = strName + Strings.Mid(Conversions.ToString(Module1.strName), idxNum - 48 + 1, 1);
+                        strName = strName + Strings.Mid(Module1.strName, idxNum - 48 + 1, 1);
                 }
                 dgvp[2, ch].Value = strName;
 
@@ -238,14 +238,14 @@ namespace DR735_win
 
                 // Direct Tone
                 idxNum = Conversions.ToInteger("&H" + Strings.Mid(strData, 113, 2));
-                idxNum = Conversions.ToInteger(Module1.arLSBMSB.GetValue(idxNum));
+                idxNum = Module1.arLSBMSB[idxNum];
                 strFreq = Convert.ToString(idxNum, 2);
                 while (Strings.Len(strFreq) < 8)
                     strFreq = "0" + strFreq;
                 idxNum = Conversions.ToInteger("&H" + Strings.Mid(strData, 115, 2));
                 if (idxNum > 3)
                     goto ERROR;
-                idxNum = Conversions.ToInteger(Module1.arLSBMSB.GetValue(idxNum));
+                idxNum = Module1.arLSBMSB[idxNum];
                 strName = Convert.ToString(idxNum, 2);
                 while (Strings.Len(strName) < 8)
                     strName = "0" + strName;

@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;
 using System.Text.RegularExpressions;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -132,7 +131,7 @@ namespace DR735_win
             for (i_c = 1; i_c <= Strings.Len(record[(int)csv.cname]); i_c++)
             {
                 strTmp = Strings.Mid(record[(int)csv.cname], i_c, 1);
-                int p = Conversions.ToInteger(NewLateBinding.LateGet(Module1.strName, null, "IndexOf", new object[] { strTmp }, null, null, null));
+                int p = Module1.strName.IndexOf(strTmp);
                 if (p >= 0){
                     p = p + 48;
                     StringType.MidStmtStr(ref s, 49 + ((i_c - 1) * 2), 2, Module1.HexFix(p,2));
@@ -221,7 +220,7 @@ namespace DR735_win
             strTmp = record[(int)csv.tenc];
             for (i_c = 0; i_c <= (Module1.arTone.Length - 1); i_c++)
             {
-                if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(strTmp, RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Module1.arTone, new object[] { i_c }, null)), false))
+                if (strTmp == Module1.arTone[i_c])
                 {
                     StringType.MidStmtStr(ref s, 29, 2, Module1.HexFix(i_c,2));
                     break;
@@ -237,7 +236,7 @@ namespace DR735_win
             strTmp = record[(int)csv.tdec];
             for (i_c = 0; i_c <= (Module1.arTone.Length - 1); i_c++)
             {
-                 if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(strTmp, RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Module1.arTone, new object[] { i_c }, null)), false)) {
+                 if (strTmp == Module1.arTone[i_c]) {
                     StringType.MidStmtStr(ref s, 31, 2, Module1.HexFix(i_c,2));
                     break;
                 }
@@ -257,7 +256,7 @@ namespace DR735_win
             }
             for (i_c = 0; i_c <= (Module1.arDcs.Length - 1); i_c++)
             {
-                if (Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(strTmp, RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Module1.arDcs, new object[] { i_c }, null)), false))
+                if (strTmp == Module1.arDcs[i_c])
                 {
                     StringType.MidStmtStr(ref s, 33, 2, Module1.HexFix(i_c,2));
                     StringType.MidStmtStr(ref s, 35, 2, Module1.HexFix(i_c,2));
@@ -427,7 +426,7 @@ namespace DR735_win
                     {
                         if (Operators.CompareString(Strings.Mid(strTmp, i_c, 1), "*", false) == 0)
                         {
-                            bankCh = Conversions.ToInteger(Operators.AddObject(bankCh, NewLateBinding.LateIndexGet(Module1.arBankMaskBit, new object[] { i_c }, null)));
+                            bankCh += Module1.arBankMaskBit[i_c];
                         }
                     }
 

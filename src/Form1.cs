@@ -349,7 +349,7 @@ namespace DR735_win
 		{
 			if (e.RowIndex >= 0)
 			{
-				if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(sender, null, "name", new object[0], null, null, null), "dgv", false))
+				if (((Control)sender).Name == "dgv")
 				{
 					// 記憶モード
 					Module1.intEditCh = e.RowIndex;

@@ -313,7 +313,7 @@ namespace DR735_win
 					int x = Conversions.ToInteger("&H" + Strings.Mid(Module1.strEditData, i, 2));
 					if (x >= 48 && x < 96)
 					{
-						strName += Strings.Mid(Conversions.ToString(Module1.strName), x - 48 + 1, 1);
+						strName += Strings.Mid(Module1.strName, x - 48 + 1, 1);
 					}
 					i += 2;
 				} while (!(i == 61));
@@ -327,7 +327,7 @@ namespace DR735_win
 				i = 1;
 				do
 				{
-					if (Conversions.ToBoolean(Microsoft.VisualBasic.CompilerServices.Operators.AndObject(bankCh, Module1.arBankMaskBit.GetValue(i))))
+					if ((bankCh & Module1.arBankMaskBit[i]) != 0)
 					{
 						chkBank[i].Checked = true;
 					}
@@ -453,9 +453,7 @@ namespace DR735_win
 					for (int n = 1; n <= loopTo; n++)
 					{
 						data = Strings.Mid(txtName.Text, n, 1);
-						object[] arr1 = new object[] {data};
-						var iposit = Conversions.ToInteger(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(Module1.strName, null, "IndexOf", arr1, null, null, null));
-						data = (string)Conversions.ChangeType(arr1[0], typeof(string));
+						var iposit = Module1.strName.IndexOf(data);
 						if (iposit >= 0)
 						{
 							iposit += 48;
@@ -478,7 +476,7 @@ namespace DR735_win
 				{
 					if (chkBank[i].Checked == true)
 					{
-						bankCh = Conversions.ToInteger(Microsoft.VisualBasic.CompilerServices.Operators.AddObject(bankCh, Module1.arBankMaskBit.GetValue(i)));
+						bankCh += Module1.arBankMaskBit[i];
 					}
 					i += 1;
 				} while (!(i == 17));

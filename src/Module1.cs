@@ -21,16 +21,16 @@ namespace DR735_win
         public static string strEditData = "";
 
         // Name characters: a name byte is 48 + index
-        public static object strName = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ *#+-/\\=()$_";
+        public static string strName = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ *#+-/\\=()$_";
 
-        public static Array arTone = new string[] {
+        public static string[] arTone = new string[] {
             "67.0", "69.3", "71.9", "74.4", "77.0", "79.7", "82.5", "85.4", "88.5", "91.5",
             "94.8", "97.4", "100.0", "103.5", "107.2", "110.9", "114.8", "118.8", "123.0", "127.3",
             "131.8", "136.5", "141.3", "146.2", "151.4", "156.7", "159.8", "162.2", "165.5", "167.9",
             "171.3", "173.8", "177.3", "179.9", "183.5", "186.2", "189.9", "192.8", "196.6", "199.5",
             "203.5", "206.5", "210.7", "218.1", "225.7", "229.1", "233.6", "241.8", "250.3", "254.1" };
 
-        public static Array arDcs = new string[] {
+        public static string[] arDcs = new string[] {
             "023", "025", "026", "031", "032", "036", "043", "047", "051", "053", "054", "065", "071",
             "072", "073", "074", "114", "115", "116", "122", "125", "131", "132", "134", "143", "145",
             "152", "155", "156", "162", "165", "172", "174", "205", "212", "223", "225", "226", "243",
@@ -41,17 +41,17 @@ namespace DR735_win
             "631", "632", "654", "662", "664", "703", "712", "723", "731", "732", "734", "743", "754" };
 
         // Tuning steps in kHz
-        public static Array arStep = new string[] { "5", "6.25", "8.33", "10", "12.5", "15", "20", "25", "30", "50", "100" };
+        public static string[] arStep = new string[] { "5", "6.25", "8.33", "10", "12.5", "15", "20", "25", "30", "50", "100" };
 
-        public static Array arColor = new string[] {
+        public static string[] arColor = new string[] {
             "CL0", "CL1", "CL2", "CL3", "CL4", "CL5", "CL6", "CL7", "CL8", "CL9", "CLA", "CLB", "CLC", "CLD", "CLE", "CLF" };
 
         // Bank n's bit (index 0 unused)
-        public static Array arBankMaskBit = new int[] {
+        public static int[] arBankMaskBit = new int[] {
             0, 1, 2, 4, 8, 16, 32, 64, 128, 256, 512, 1024, 2048, 4096, 8192, 16384, 32768 };
 
         // Each byte with its bit order reversed
-        public static Array arLSBMSB = Enumerable.Range(0, 256)
+        public static int[] arLSBMSB = Enumerable.Range(0, 256)
             .Select(b => Convert.ToInt32(new string(Convert.ToString(b, 2).PadLeft(8, '0').Reverse().ToArray()), 2)).ToArray();
 
         public static string HexFix(int value, int digits)

@@ -177,33 +177,12 @@ namespace Microsoft.VisualBasic.CompilerServices
             throw new InvalidCastException("Conversion from string \"" + s + "\" to type 'Double' is not valid.");
         }
 
-        public static bool ToBoolean(object Value)
-        {
-            if (Value == null) return false;
-            if (Value is bool) return (bool)Value;
-            var s = Value as string;
-            if (s != null)
-            {
-                bool b;
-                if (bool.TryParse(s, out b)) return b;
-                return ToDouble(s) != 0;
-            }
-            return Convert.ToDouble(Value, CultureInfo.CurrentCulture) != 0;
-        }
-
         public static string ToString(object Value)
         {
             if (Value == null) return null;
             if (Value is bool) return (bool)Value ? "True" : "False";
             if (Value is double) return ((double)Value).ToString("G", CultureInfo.CurrentCulture);
             return Convert.ToString(Value, CultureInfo.CurrentCulture);
-        }
-
-        public static object ChangeType(object Expression, Type TargetType)
-        {
-            if (Expression == null) return TargetType.IsValueType ? Activator.CreateInstance(TargetType) : null;
-            if (TargetType == typeof(string)) return ToString(Expression);
-            return Convert.ChangeType(Expression, TargetType, CultureInfo.CurrentCulture);
         }
     }
 
@@ -225,73 +204,6 @@ namespace Microsoft.VisualBasic.CompilerServices
         public static object DivideObject(object Left, object Right)
         {
             return Conversions.ToDouble(Left) / Conversions.ToDouble(Right);
-        }
-
-        public static object AddObject(object Left, object Right)
-        {
-            if (IsInteger(Left) && IsInteger(Right))
-            {
-                long sum = Convert.ToInt64(Left) + Convert.ToInt64(Right);
-                if (sum >= int.MinValue && sum <= int.MaxValue) return (int)sum;
-                return sum;
-            }
-            return Conversions.ToDouble(Left) + Conversions.ToDouble(Right);
-        }
-
-        public static object AndObject(object Left, object Right)
-        {
-            long result = Convert.ToInt64(Left ?? 0) & Convert.ToInt64(Right ?? 0);
-            if (result >= int.MinValue && result <= int.MaxValue) return (int)result;
-            return result;
-        }
-
-        public static bool ConditionalCompareObjectEqual(object Left, object Right, bool TextCompare)
-        {
-            if (Left == null && Right == null) return true;
-            if (Left is string || Right is string || Left == null || Right == null)
-                return CompareString(Conversions.ToString(Left), Conversions.ToString(Right), TextCompare) == 0;
-            return Conversions.ToDouble(Left) == Conversions.ToDouble(Right);
-        }
-
-        private static bool IsInteger(object value)
-        {
-            return value is byte || value is sbyte || value is short || value is ushort || value is int || value is uint || value is long;
-        }
-    }
-
-    public static class NewLateBinding
-    {
-        // Member names match without regard to case, as in VB
-        public static object LateGet(object Instance, Type Type, string MemberName, object[] Arguments, string[] ArgumentNames, Type[] TypeArguments, bool[] CopyBack)
-        {
-            Type type = Type ?? Instance.GetType();
-            object[] args = Arguments ?? new object[0];
-            const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.IgnoreCase;
-            if (args.Length == 0)
-            {
-                PropertyInfo property = type.GetProperty(MemberName, flags, null, null, Type.EmptyTypes, null);
-                if (property != null) return property.GetValue(Instance, null);
-                FieldInfo field = type.GetField(MemberName, flags);
-                if (field != null) return field.GetValue(Instance);
-            }
-            foreach (MethodInfo method in type.GetMethods(flags))
-            {
-                if (!string.Equals(method.Name, MemberName, StringComparison.OrdinalIgnoreCase)) continue;
-                ParameterInfo[] parameters = method.GetParameters();
-                if (parameters.Length != args.Length) continue;
-                bool fits = true;
-                for (int i = 0; i < args.Length && fits; i++)
-                    fits = args[i] == null ? !parameters[i].ParameterType.IsValueType : parameters[i].ParameterType == args[i].GetType();
-                if (fits) return method.Invoke(Instance, args);
-            }
-            throw new MissingMemberException(type.FullName, MemberName);
-        }
-
-        public static object LateIndexGet(object Instance, object[] Arguments, string[] ArgumentNames)
-        {
-            var indices = new int[Arguments.Length];
-            for (int i = 0; i < indices.Length; i++) indices[i] = Conversions.ToInteger(Arguments[i]);
-            return ((Array)Instance).GetValue(indices);
         }
     }
 }
