@@ -499,7 +499,7 @@ namespace DR735_win
 
         private void rdoJ_CheckedChanged(object sender, EventArgs e)
         {
-            TITLE_FREQ_RANGE = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(" [" , Operators.DivideObject(Module1.AIR_L, 1000000)), "-"), Operators.DivideObject(Module1.AIR_H, 1000000)), " / "), Operators.DivideObject(Module1.VHF_L, 1000000)), "-"), Operators.DivideObject(Module1.VHF_H, 1000000)), " / "), Operators.DivideObject(Module1.UHF_L, 1000000)), "-"),Operators.DivideObject(Module1.UHF_H, 1000000)), " MHz]"));
+            TITLE_FREQ_RANGE = " [" + Module1.AIR_L / 1000000.0 + "-" + Module1.AIR_H / 1000000.0 + " / " + Module1.VHF_L / 1000000.0 + "-" + Module1.VHF_H / 1000000.0 + " / " + Module1.UHF_L / 1000000.0 + "-" + Module1.UHF_H / 1000000.0 + " MHz]";
 
             Text = GetType().Assembly.GetName().Name + TITLE_FREQ_RANGE + TITLE_FILE_NAME;
         }

@@ -35,7 +35,7 @@ namespace DR735_win
 			Module1.VHF_H = 174000000;
 			Module1.UHF_L = 400000000;
 			Module1.UHF_H = 480000000;
-			TITLE_FREQ_RANGE = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(" [", Operators.DivideObject(Module1.AIR_L, (object)1000000.0)), "-"), Operators.DivideObject(Module1.AIR_H, (object)1000000.0)), " / "), Operators.DivideObject(Module1.VHF_L, (object)1000000.0)), "-"), Operators.DivideObject(Module1.VHF_H, (object)1000000.0)), " / "), Operators.DivideObject(Module1.UHF_L, (object)1000000.0)), "-"), Operators.DivideObject(Module1.UHF_H, (object)1000000.0)), " MHz]"));
+			TITLE_FREQ_RANGE = " [" + Module1.AIR_L / 1000000.0 + "-" + Module1.AIR_H / 1000000.0 + " / " + Module1.VHF_L / 1000000.0 + "-" + Module1.VHF_H / 1000000.0 + " / " + Module1.UHF_L / 1000000.0 + "-" + Module1.UHF_H / 1000000.0 + " MHz]";
 			Module1.strModel = sio.SioSendData("AL~WHO", 100);
 			bool flag2 = Operators.CompareString(Module1.strModel, "DR735J", false) != 0;
 			if (flag2)
@@ -47,7 +47,7 @@ namespace DR735_win
 					Module1.VHF_H = 146000000;
 					Module1.UHF_L = 430000000;
 					Module1.UHF_H = 440000000;
-					TITLE_FREQ_RANGE = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(" [", Operators.DivideObject(Module1.VHF_L, (object)1000000.0)), "-"), Operators.DivideObject(Module1.VHF_H, (object)1000000.0)), " / "), Operators.DivideObject(Module1.UHF_L, (object)1000000.0)), "-"), Operators.DivideObject(Module1.UHF_H, (object)1000000.0)), " MHz]"));
+					TITLE_FREQ_RANGE = " [" + Module1.VHF_L / 1000000.0 + "-" + Module1.VHF_H / 1000000.0 + " / " + Module1.UHF_L / 1000000.0 + "-" + Module1.UHF_H / 1000000.0 + " MHz]";
 				}
 				else
 				{
@@ -73,7 +73,7 @@ namespace DR735_win
 											Module1.VHF_H = 148000000;
 											Module1.UHF_L = 430000000;
 											Module1.UHF_H = 440000000;
-											TITLE_FREQ_RANGE = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(" [", Operators.DivideObject(Module1.VHF_L, (object)1000000.0)), "-"), Operators.DivideObject(Module1.VHF_H, (object)1000000.0)), " / "), Operators.DivideObject(Module1.UHF_L, (object)1000000.0)), "-"), Operators.DivideObject(Module1.UHF_H, (object)1000000.0)), " MHz]"));
+											TITLE_FREQ_RANGE = " [" + Module1.VHF_L / 1000000.0 + "-" + Module1.VHF_H / 1000000.0 + " / " + Module1.UHF_L / 1000000.0 + "-" + Module1.UHF_H / 1000000.0 + " MHz]";
 										}
 										else
 										{
@@ -259,7 +259,7 @@ namespace DR735_win
 			Module1.VHF_H = 174000000;
 			Module1.UHF_L = 400000000;
 			Module1.UHF_H = 480000000;
-			TITLE_FREQ_RANGE = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(" [", Operators.DivideObject(Module1.AIR_L, (object)1000000.0)), "-"), Operators.DivideObject(Module1.AIR_H, (object)1000000.0)), " / "), Operators.DivideObject(Module1.VHF_L, (object)1000000.0)), "-"), Operators.DivideObject(Module1.VHF_H, (object)1000000.0)), " / "), Operators.DivideObject(Module1.UHF_L, (object)1000000.0)), "-"), Operators.DivideObject(Module1.UHF_H, (object)1000000.0)), " MHz]"));
+			TITLE_FREQ_RANGE = " [" + Module1.AIR_L / 1000000.0 + "-" + Module1.AIR_H / 1000000.0 + " / " + Module1.VHF_L / 1000000.0 + "-" + Module1.VHF_H / 1000000.0 + " / " + Module1.UHF_L / 1000000.0 + "-" + Module1.UHF_H / 1000000.0 + " MHz]";
 			Module1.strModel = sio.SioSendData("AL~WHO", 100);
 			bool flag = Operators.CompareString(Module1.strModel, "DR735J", false) != 0;
 			if (flag)
@@ -271,7 +271,7 @@ namespace DR735_win
 					Module1.VHF_H = 146000000;
 					Module1.UHF_L = 430000000;
 					Module1.UHF_H = 440000000;
-					TITLE_FREQ_RANGE = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(" [", Operators.DivideObject(Module1.VHF_L, (object)1000000.0)), "-"), Operators.DivideObject(Module1.VHF_H, (object)1000000.0)), " / "), Operators.DivideObject(Module1.UHF_L, (object)1000000.0)), "-"), Operators.DivideObject(Module1.UHF_H, (object)1000000.0)), " MHz]"));
+					TITLE_FREQ_RANGE = " [" + Module1.VHF_L / 1000000.0 + "-" + Module1.VHF_H / 1000000.0 + " / " + Module1.UHF_L / 1000000.0 + "-" + Module1.UHF_H / 1000000.0 + " MHz]";
 				}
 				else
 				{
@@ -297,7 +297,7 @@ namespace DR735_win
 											Module1.VHF_H = 148000000;
 											Module1.UHF_L = 430000000;
 											Module1.UHF_H = 440000000;
-											TITLE_FREQ_RANGE = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(" [", Operators.DivideObject(Module1.VHF_L, (object)1000000.0)), "-"), Operators.DivideObject(Module1.VHF_H, (object)1000000.0)), " / "), Operators.DivideObject(Module1.UHF_L, (object)1000000.0)), "-"), Operators.DivideObject(Module1.UHF_H, (object)1000000.0)), " MHz]"));
+											TITLE_FREQ_RANGE = " [" + Module1.VHF_L / 1000000.0 + "-" + Module1.VHF_H / 1000000.0 + " / " + Module1.UHF_L / 1000000.0 + "-" + Module1.UHF_H / 1000000.0 + " MHz]";
 										}
 										else
 										{

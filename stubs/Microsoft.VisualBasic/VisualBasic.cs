@@ -195,15 +195,5 @@ namespace Microsoft.VisualBasic.CompilerServices
                 : string.CompareOrdinal(Left ?? "", Right ?? "");
             return Math.Sign(result);
         }
-
-        public static object ConcatenateObject(object Left, object Right)
-        {
-            return Conversions.ToString(Left) + Conversions.ToString(Right);
-        }
-
-        public static object DivideObject(object Left, object Right)
-        {
-            return Conversions.ToDouble(Left) / Conversions.ToDouble(Right);
-        }
     }
 }
