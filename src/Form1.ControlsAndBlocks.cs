@@ -20,7 +20,7 @@ namespace DR735_win {
 
                 var  withBlock = this.btnColor[i];
                 withBlock.Font = new Font("ＭＳ ゴシック", 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
-                withBlock.Name = "btnColor" + (i + 0).ToString();
+                withBlock.Name = "btnColor" + i.ToString();
                 withBlock.Size = new Size(55, 20);
                 withBlock.Text = "";
                 withBlock.Location = new Point(20 + (withBlock.Size.Width + 5) * (i % 10), 213 + (i / 10) * 60);
@@ -195,14 +195,14 @@ namespace DR735_win {
 
             for (int num23 = 0; num23 <= 999; num23++)
             {
-                this.cmbSettings[21].Items.Add(Strings.Format((object)num23, "000"));
-                this.cmbSettings[22].Items.Add(Strings.Format((object)num23, "000"));
+                this.cmbSettings[21].Items.Add(Strings.Format(num23, "000"));
+                this.cmbSettings[22].Items.Add(Strings.Format(num23, "000"));
             }
 
             for (int num24 = 0; num24 <= 99; num24++)
             {
-                this.cmbSettings[21].Items.Add("L" + Strings.Format((object)num24, "00"));
-                this.cmbSettings[22].Items.Add("r" + Strings.Format((object)num24, "00"));
+                this.cmbSettings[21].Items.Add("L" + Strings.Format(num24, "00"));
+                this.cmbSettings[22].Items.Add("r" + Strings.Format(num24, "00"));
             }
 
             string[] strArray11 = new string[] { "APL", "APH", "P1A", "P1b", "P2A", "P2b", "P3A", "P3b", "P4A", "P4b", "P5A", "P5b", "CAL" };

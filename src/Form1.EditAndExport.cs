@@ -223,27 +223,27 @@ namespace DR735_win
             for (i = 0; i <= NUM_CH; i++)
             {
                 str = Conversions.ToString(i);
-                str = Conversions.ToString(str + "," + dgv[0, i].Value);
-                str = Conversions.ToString(str + "," + dgv[2, i].Value);
-                str = Conversions.ToString(str + "," + dgv[3, i].Value);
-                str = Conversions.ToString(str + "," + dgv[4, i].Value);
-                str = Conversions.ToString(str + "," + dgv[5, i].Value);
-                str = Conversions.ToString(str + "," + dgv[6, i].Value);
-                str = Conversions.ToString(str + "," + dgv[7, i].Value);
-                str = Conversions.ToString(str + "," + dgv[8, i].Value);
-                str = Conversions.ToString(str + "," + dgv[9, i].Value);
-                str = Conversions.ToString(str + "," + dgv[10, i].Value);
-                str = Conversions.ToString(str + "," + dgv[11, i].Value);
-                str = Conversions.ToString(str + "," + dgv[12, i].Value);
-                str = Conversions.ToString(str + "," + dgv[13, i].Value);
-                str = Conversions.ToString(str + "," + dgv[14, i].Value);
-                str = Conversions.ToString(str + "," + dgv[15, i].Value);
-                str = Conversions.ToString(str + "," + dgv[16, i].Value);
-                str = Conversions.ToString(str + "," + dgv[17, i].Value);
-                str = Conversions.ToString(str + "," + dgv[18, i].Value);
-                str = Conversions.ToString(str + "," + dgv[19, i].Value);
-                str = Conversions.ToString(str + "," + dgv[20, i].Value);
-                str = Conversions.ToString(str + "," + dgv[21, i].Value);
+                str = str + "," + dgv[0, i].Value;
+                str = str + "," + dgv[2, i].Value;
+                str = str + "," + dgv[3, i].Value;
+                str = str + "," + dgv[4, i].Value;
+                str = str + "," + dgv[5, i].Value;
+                str = str + "," + dgv[6, i].Value;
+                str = str + "," + dgv[7, i].Value;
+                str = str + "," + dgv[8, i].Value;
+                str = str + "," + dgv[9, i].Value;
+                str = str + "," + dgv[10, i].Value;
+                str = str + "," + dgv[11, i].Value;
+                str = str + "," + dgv[12, i].Value;
+                str = str + "," + dgv[13, i].Value;
+                str = str + "," + dgv[14, i].Value;
+                str = str + "," + dgv[15, i].Value;
+                str = str + "," + dgv[16, i].Value;
+                str = str + "," + dgv[17, i].Value;
+                str = str + "," + dgv[18, i].Value;
+                str = str + "," + dgv[19, i].Value;
+                str = str + "," + dgv[20, i].Value;
+                str = str + "," + dgv[21, i].Value;
                 File.AppendAllText(filePath, str + "\r\n", encoding);
             }
         }

@@ -269,12 +269,12 @@ namespace DR735_win
             {
                 if (ch == 1212) // VHF
                 {
-                    strMem[1212] = Conversions.ToString(strVHFdef);
+                    strMem[1212] = strVHFdef;
                     ExpandMem(ch, dgv);
                 }
                 else if (ch == 1213) // UHF
                 {
-                    strMem[1213] = Conversions.ToString(strUHFdef);
+                    strMem[1213] = strUHFdef;
                     ExpandMem(ch, dgv);
                 }
             }
@@ -285,7 +285,7 @@ namespace DR735_win
                     case 0:
                     case 4:
                         {
-                            strVFO[ch] = Conversions.ToString(strVHFdef);
+                            strVFO[ch] = strVHFdef;
                             break;
                         }
 
@@ -296,13 +296,13 @@ namespace DR735_win
                                 case 1:
                                 case 3:
                                     {
-                                        strVFO[ch] = Conversions.ToString(strUHFdef);
+                                        strVFO[ch] = strUHFdef;
                                         break;
                                     }
 
                                 default:
                                     {
-                                        strVFO[ch] = Conversions.ToString(strAIRdef);
+                                        strVFO[ch] = strAIRdef;
                                         break;
                                     }
                             }
@@ -319,9 +319,9 @@ namespace DR735_win
             if (dgvp.Name == "dgv")
             {
                 if (ch == 1212) // VHF
-                    strMem[1212] = Conversions.ToString(strVHFdef);
+                    strMem[1212] = strVHFdef;
                 else if (ch == 1213) // UHF
-                    strMem[1213] = Conversions.ToString(strUHFdef);
+                    strMem[1213] = strUHFdef;
                 else
                 {
 
@@ -338,7 +338,7 @@ namespace DR735_win
                     case 0:
                     case 4:
                         {
-                            strVFO[ch] = Conversions.ToString(strVHFdef);
+                            strVFO[ch] = strVHFdef;
                             break;
                         }
 
@@ -349,13 +349,13 @@ namespace DR735_win
                                 case 1:
                                 case 3:
                                     {
-                                        strVFO[ch] = Conversions.ToString(strUHFdef);
+                                        strVFO[ch] = strUHFdef;
                                         break;
                                     }
 
                                 default:
                                     {
-                                        strVFO[ch] = Conversions.ToString(strAIRdef);
+                                        strVFO[ch] = strAIRdef;
                                         break;
                                     }
                             }

@@ -87,13 +87,13 @@ namespace DR735_win
             if (Regex.IsMatch(record[(int)csv.serial], @"^\d{1,4}$")){
               if (Conversions.ToDouble(record[(int)csv.serial]) > 1413)
               {
-                  MessageBox.Show("NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                  MessageBox.Show("NG : Line=" + (num + 1), "ERROR");
                   break; 
               }
               s = "00000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000";
             }
               else {
-                  MessageBox.Show("Number NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                  MessageBox.Show("Number NG : Line=" + (num + 1), "ERROR");
                   break; 
               }
 
@@ -109,7 +109,7 @@ namespace DR735_win
             } else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(record[(int)csv.freq], "", false) == 0) {
               blankFreq = true;
             }  else {
-                  MessageBox.Show("Freq NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                  MessageBox.Show("Freq NG : Line=" + (num + 1), "ERROR");
                   break; 
               }
 
@@ -118,7 +118,7 @@ namespace DR735_win
           	  strTmp = Module1.CheckFreq(lngFreq, 0, Conversions.ToInteger(record[(int)csv.serial]));
               if (!string.IsNullOrEmpty(strTmp))
               {
-                  MessageBox.Show("Freq NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                  MessageBox.Show("Freq NG : Line=" + (num + 1), "ERROR");
                   break; 
               }
 
@@ -163,11 +163,11 @@ namespace DR735_win
             }
             else
             {
-                MessageBox.Show("Shift Freq NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                MessageBox.Show("Shift Freq NG : Line=" + (num + 1), "ERROR");
                 break; 
             }
             if (Conversion.Val(strTmp) >= 100000000) {
-                MessageBox.Show("Shift Freq NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                MessageBox.Show("Shift Freq NG : Line=" + (num + 1), "ERROR");
                 break; 
             }
             strTmp = Module1.HexFix((int)Math.Round(Conversion.Val(strTmp)),8);
@@ -189,7 +189,7 @@ namespace DR735_win
             }
             else
             {
-                MessageBox.Show("Shift NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                MessageBox.Show("Shift NG : Line=" + (num + 1), "ERROR");
                 break; 
             }
 
@@ -211,7 +211,7 @@ namespace DR735_win
             }
             else
             {
-                MessageBox.Show("Subtone NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                MessageBox.Show("Subtone NG : Line=" + (num + 1), "ERROR");
                 break;
             }
 
@@ -227,7 +227,7 @@ namespace DR735_win
                 }
             }
             if (i_c == Module1.arTone.Length) {
-                 MessageBox.Show("T-enc NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                 MessageBox.Show("T-enc NG : Line=" + (num + 1), "ERROR");
                  break; 
             }
             }
@@ -242,7 +242,7 @@ namespace DR735_win
                 }
             }
             if (i_c == Module1.arTone.Length) {
-                MessageBox.Show("T-dec NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                MessageBox.Show("T-dec NG : Line=" + (num + 1), "ERROR");
                 break; 
             }
             }
@@ -264,7 +264,7 @@ namespace DR735_win
                 }
             }
             if (i_c == Module1.arDcs.Length) {
-                    MessageBox.Show("DCS NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                    MessageBox.Show("DCS NG : Line=" + (num + 1), "ERROR");
                     break; 
             }
             }
@@ -284,7 +284,7 @@ namespace DR735_win
             }
             else
             {
-                MessageBox.Show("Power NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                MessageBox.Show("Power NG : Line=" + (num + 1), "ERROR");
                 break; 
             }
 
@@ -299,7 +299,7 @@ namespace DR735_win
             }
             else
             {
-                MessageBox.Show("BCL NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                MessageBox.Show("BCL NG : Line=" + (num + 1), "ERROR");
                 break; 
             }
 
@@ -326,7 +326,7 @@ namespace DR735_win
             }
             else
             {
-                MessageBox.Show("Mode NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                MessageBox.Show("Mode NG : Line=" + (num + 1), "ERROR");
                 break; 
             }
 
@@ -341,7 +341,7 @@ namespace DR735_win
             }
             else
             {
-                 MessageBox.Show("Hetero NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                 MessageBox.Show("Hetero NG : Line=" + (num + 1), "ERROR");
                 break; 
             }
 
@@ -356,7 +356,7 @@ namespace DR735_win
             }
             else
             {
-                MessageBox.Show("Bell NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                MessageBox.Show("Bell NG : Line=" + (num + 1), "ERROR");
                 break; 
             }
 
@@ -371,7 +371,7 @@ namespace DR735_win
             }
             else
             {
-                MessageBox.Show("DCS Off NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                MessageBox.Show("DCS Off NG : Line=" + (num + 1), "ERROR");
                 break; 
             }
 
@@ -382,7 +382,7 @@ namespace DR735_win
                     strTmp = Regex.Replace(record[(int)csv.color0], "CL", "");
                     StringType.MidStmtStr(ref s, 65, 2, Module1.HexFix((int)Math.Round(Conversion.Val("&H" + strTmp)), 2));
                 } else {
-                    MessageBox.Show("CL SB NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                    MessageBox.Show("CL SB NG : Line=" + (num + 1), "ERROR");
                     break; 
                 }
 	        }
@@ -394,7 +394,7 @@ namespace DR735_win
                     strTmp = Regex.Replace(record[(int)csv.color1], "CL", "");
                     StringType.MidStmtStr(ref s, 67, 2, Module1.HexFix((int)Math.Round(Conversion.Val("&H" + strTmp)), 2));
                 } else {
-                    MessageBox.Show("CL RX NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                    MessageBox.Show("CL RX NG : Line=" + (num + 1), "ERROR");
                     break; 
                 }
 	        }
@@ -406,7 +406,7 @@ namespace DR735_win
                     strTmp = Regex.Replace(record[(int)csv.color2], "CL", "");
                     StringType.MidStmtStr(ref s, 69, 2, Module1.HexFix((int)Math.Round(Conversion.Val("&H" + strTmp)), 2));
                 } else {
-                    MessageBox.Show("CL TX NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                    MessageBox.Show("CL TX NG : Line=" + (num + 1), "ERROR");
                     break; 
                 }
     	    }
@@ -418,7 +418,7 @@ namespace DR735_win
                 { } else {
                     strTmp = Regex.Replace(strTmp, " ", "");
                     if (!(strTmp.Length == 10)) {
-                        MessageBox.Show("Bank NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                        MessageBox.Show("Bank NG : Line=" + (num + 1), "ERROR");
                         break; 
                     }
                     int bankCh = 0;
@@ -434,7 +434,7 @@ namespace DR735_win
                         StringType.MidStmtStr(ref s, 113, 4, Strings.Mid(strTmp, 3, 2) + Strings.Mid(strTmp, 1, 2));
                 }
             } else {
-                MessageBox.Show("Bank NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                MessageBox.Show("Bank NG : Line=" + (num + 1), "ERROR");
                 break; 
             }
 
@@ -446,7 +446,7 @@ namespace DR735_win
                 strTmp = Strings.Mid(strTmp, 3, 2) + Strings.Mid(strTmp, 1, 2);
                 StringType.MidStmtStr(ref s, 117, 4, strTmp);
                 } else {
-                    MessageBox.Show("PCH NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                    MessageBox.Show("PCH NG : Line=" + (num + 1), "ERROR");
                     break; 
                 }
             }
@@ -461,7 +461,7 @@ namespace DR735_win
             }
             else
             {
-                MessageBox.Show("Skip NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                MessageBox.Show("Skip NG : Line=" + (num + 1), "ERROR");
                 break; 
            }
 
@@ -475,7 +475,7 @@ namespace DR735_win
             }
             else
             {
-                MessageBox.Show("Fav NG : Line=" + Conversions.ToString((int)(num + 1)), "ERROR");
+                MessageBox.Show("Fav NG : Line=" + (num + 1), "ERROR");
                 break; 
             }
             
@@ -483,7 +483,7 @@ namespace DR735_win
             }
 
                 strMem[Conversions.ToInteger(record[(int)csv.serial])] = s;
-                ExpandMem(Conversions.ToInteger((record[(int)csv.serial])), (dgv));
+                ExpandMem(Conversions.ToInteger(record[(int)csv.serial]), dgv);
               }
 	        }
             catch (Exception ex)

@@ -77,8 +77,8 @@ namespace DR735_win
                 }
             }
 
-            strMem[1212] = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.strVHFdef);
-            strMem[1213] = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.strUHFdef);
+            strMem[1212] = this.strVHFdef;
+            strMem[1213] = this.strUHFdef;
             ExpandMem(1212, dgv);
             ExpandMem(1213, dgv);
 
@@ -91,12 +91,12 @@ namespace DR735_win
             // サイズ
             dgv.Height = 358;
             dgv.Width = dgv.RowHeadersWidth + 1000;
-            strVFO[0] = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.strVHFdef);
-            strVFO[1] = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.strUHFdef);
-            strVFO[2] = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.strAIRdef);
-            strVFO[3] = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.strUHFdef);
-            strVFO[4] = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.strVHFdef);
-            strVFO[5] = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this.strAIRdef);
+            strVFO[0] = this.strVHFdef;
+            strVFO[1] = this.strUHFdef;
+            strVFO[2] = this.strAIRdef;
+            strVFO[3] = this.strUHFdef;
+            strVFO[4] = this.strVHFdef;
+            strVFO[5] = this.strAIRdef;
             {
                 for (int i = 0, loopTo1 = 5; i <= loopTo1; i += 1)
                 {

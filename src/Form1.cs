@@ -101,7 +101,7 @@ namespace DR735_win
 			StringType.MidStmtStr(ref strDummy, 37, 2, Module1.HexFix(cmbSettings[2].SelectedIndex, 2)); // Dual watch
 			StringType.MidStmtStr(ref strDummy, 39, 2, Module1.HexFix(cmbSettings[3].SelectedIndex, 2)); // Attenuator
 			StringType.MidStmtStr(ref strDummy, 41, 2, Module1.HexFix(cmbSettings[4].SelectedIndex, 2)); // Sommlmar
-			StringType.MidStmtStr(ref strDummy, 43, 2, Module1.HexFix(checked((int)Math.Round(Conversion.Val(cmbSettings[5].SelectedIndex) + 73d)), 2)); // Power
+			StringType.MidStmtStr(ref strDummy, 43, 2, Module1.HexFix(cmbSettings[5].SelectedIndex + 73, 2)); // Power
 			StringType.MidStmtStr(ref strDummy, 51, 2, Module1.HexFix(cmbSettings[6].SelectedIndex, 2)); // Scan resume
 			StringType.MidStmtStr(ref strDummy, 53, 2, Module1.HexFix(cmbSettings[7].SelectedIndex, 2)); // KEY beep
 			StringType.MidStmtStr(ref strDummy, 57, 2, Module1.HexFix(cmbSettings[8].SelectedIndex, 2)); // Analog S meter
@@ -276,7 +276,7 @@ namespace DR735_win
 					ProjectData.ClearProjectError();
 				}
 				TITLE_FILE_NAME = " [" + strFilePath + "]";
-				this.Text = Conversions.ToString(this.GetType().Assembly.GetName().Name + TITLE_FREQ_RANGE + TITLE_FILE_NAME);
+				this.Text = this.GetType().Assembly.GetName().Name + TITLE_FREQ_RANGE + TITLE_FILE_NAME;
 			}
 		}
 		
@@ -329,7 +329,7 @@ namespace DR735_win
 				File.AppendAllText(strFilePath, "END:\r\n", Enc2);
 
 				TITLE_FILE_NAME = " [" + strFilePath + "]";
-				this.Text = Conversions.ToString(this.GetType().Assembly.GetName().Name + TITLE_FREQ_RANGE + TITLE_FILE_NAME);
+				this.Text = this.GetType().Assembly.GetName().Name + TITLE_FREQ_RANGE + TITLE_FILE_NAME;
 			}
 		}
 
