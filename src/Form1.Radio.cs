@@ -24,8 +24,7 @@ namespace DR735_win
 
 		private string ReadRadio()
 		{
-			bool flag = Operators.CompareString(sio.SioSendData("AL~DR735J", 100), "OK", false) != 0;
-			if (flag)
+			if (sio.SioSendData("AL~DR735J", 100) != "OK")
 			{
 				return "ERR";
 			}
@@ -37,11 +36,9 @@ namespace DR735_win
 			Module1.UHF_H = 480000000;
 			TITLE_FREQ_RANGE = " [" + Module1.AIR_L / 1000000.0 + "-" + Module1.AIR_H / 1000000.0 + " / " + Module1.VHF_L / 1000000.0 + "-" + Module1.VHF_H / 1000000.0 + " / " + Module1.UHF_L / 1000000.0 + "-" + Module1.UHF_H / 1000000.0 + " MHz]";
 			Module1.strModel = sio.SioSendData("AL~WHO", 100);
-			bool flag2 = Operators.CompareString(Module1.strModel, "DR735J", false) != 0;
-			if (flag2)
+			if (Module1.strModel != "DR735J")
 			{
-				flag2 = (Operators.CompareString(Module1.strModel, "DR735EN", false) == 0);
-				if (flag2)
+				if (Module1.strModel == "DR735EN")
 				{
 					Module1.VHF_L = 144000000;
 					Module1.VHF_H = 146000000;
@@ -51,23 +48,17 @@ namespace DR735_win
 				}
 				else
 				{
-					flag2 = (Operators.CompareString(Module1.strModel, "DR735EE", false) == 0);
-					if (!flag2)
+					if (Module1.strModel != "DR735EE")
 					{
-						flag2 = (Operators.CompareString(Module1.strModel, "DR735GN", false) == 0);
-						if (!flag2)
+						if (Module1.strModel != "DR735GN")
 						{
-							flag2 = (Operators.CompareString(Module1.strModel, "DR735GE", false) == 0);
-							if (!flag2)
+							if (Module1.strModel != "DR735GE")
 							{
-								flag2 = (Operators.CompareString(Module1.strModel, "DR735TN", false) == 0);
-								if (!flag2)
+								if (Module1.strModel != "DR735TN")
 								{
-									flag2 = (Operators.CompareString(Module1.strModel, "DR735TE", false) == 0);
-									if (!flag2)
+									if (Module1.strModel != "DR735TE")
 									{
-										flag2 = (Operators.CompareString(Module1.strModel, "DR735RN", false) == 0);
-										if (flag2)
+										if (Module1.strModel == "DR735RN")
 										{
 											Module1.VHF_L = 144000000;
 											Module1.VHF_H = 148000000;
@@ -77,8 +68,7 @@ namespace DR735_win
 										}
 										else
 										{
-											flag2 = (Operators.CompareString(Module1.strModel, "DR735RE", false) == 0);
-											if (!flag2)
+											if (Module1.strModel != "DR735RE")
 											{
 												return "MODEL NG";
 											}
@@ -98,31 +88,14 @@ namespace DR735_win
 			pbar.Value--;
 			for (int num = 0; num <= 999; num++)
 			{
-				bool flag3;
-				if (chkSelected.Checked && !dgv.Rows[num].Selected)
-					flag3 = false;
-				else
-					flag3 = true;
-
-				if (flag3)
+				if (!(chkSelected.Checked && !dgv.Rows[num].Selected))
 				{
-					string text = Module1.HexFix(checked(num * 64), 4);
-					string text2 = "AL~EEPEL" + text + "R";
-					string text3 = sio.SioSendData(text2, 500);
-					bool flag4;
-					if (!string.IsNullOrEmpty(text3) && text3.Length == 128)
-					{
-						flag4 = false;
-					}
-					else
-					{
-						flag4 = true;
-					}
-					if (flag4)
+					string reply = sio.SioSendData("AL~EEPEL" + Module1.HexFix(checked(num * 64), 4) + "R", 500);
+					if (string.IsNullOrEmpty(reply) || reply.Length != 128)
 					{
 						return "ERR";
 					}
-					strMem[num] = text3;
+					strMem[num] = reply;
 					ExpandMem(num, dgv);
 				}
 				pbar.Value += 2;
@@ -261,11 +234,9 @@ namespace DR735_win
 			Module1.UHF_H = 480000000;
 			TITLE_FREQ_RANGE = " [" + Module1.AIR_L / 1000000.0 + "-" + Module1.AIR_H / 1000000.0 + " / " + Module1.VHF_L / 1000000.0 + "-" + Module1.VHF_H / 1000000.0 + " / " + Module1.UHF_L / 1000000.0 + "-" + Module1.UHF_H / 1000000.0 + " MHz]";
 			Module1.strModel = sio.SioSendData("AL~WHO", 100);
-			bool flag = Operators.CompareString(Module1.strModel, "DR735J", false) != 0;
-			if (flag)
+			if (Module1.strModel != "DR735J")
 			{
-				flag = (Operators.CompareString(Module1.strModel, "DR735EN", false) == 0);
-				if (flag)
+				if (Module1.strModel == "DR735EN")
 				{
 					Module1.VHF_L = 144000000;
 					Module1.VHF_H = 146000000;
@@ -275,23 +246,17 @@ namespace DR735_win
 				}
 				else
 				{
-					flag = (Operators.CompareString(Module1.strModel, "DR735EE", false) == 0);
-					if (!flag)
+					if (Module1.strModel != "DR735EE")
 					{
-						flag = (Operators.CompareString(Module1.strModel, "DR735GN", false) == 0);
-						if (!flag)
+						if (Module1.strModel != "DR735GN")
 						{
-							flag = (Operators.CompareString(Module1.strModel, "DR735GE", false) == 0);
-							if (!flag)
+							if (Module1.strModel != "DR735GE")
 							{
-								flag = (Operators.CompareString(Module1.strModel, "DR735TN", false) == 0);
-								if (!flag)
+								if (Module1.strModel != "DR735TN")
 								{
-									flag = (Operators.CompareString(Module1.strModel, "DR735TE", false) == 0);
-									if (!flag)
+									if (Module1.strModel != "DR735TE")
 									{
-										flag = (Operators.CompareString(Module1.strModel, "DR735RN", false) == 0);
-										if (flag)
+										if (Module1.strModel == "DR735RN")
 										{
 											Module1.VHF_L = 144000000;
 											Module1.VHF_H = 148000000;
@@ -301,8 +266,7 @@ namespace DR735_win
 										}
 										else
 										{
-											flag = (Operators.CompareString(Module1.strModel, "DR735RE", false) == 0);
-											if (!flag)
+											if (Module1.strModel != "DR735RE")
 											{
 												return "MODEL NG";
 											}
@@ -315,8 +279,7 @@ namespace DR735_win
 				}
 			}
 			Text = base.GetType().Assembly.GetName().Name + TITLE_FREQ_RANGE + TITLE_FILE_NAME;
-			bool flag2 = Operators.CompareString(Module1.strModel, "DR735EN", false) == 0 || Operators.CompareString(Module1.strModel, "DR735RN", false) == 0;
-			if (flag2)
+			if (Module1.strModel == "DR735EN" || Module1.strModel == "DR735RN")
 			{
 				if (cmbSettings[3].SelectedIndex == 2)
 				{
@@ -332,7 +295,7 @@ namespace DR735_win
 			pbar.Visible = true;
 			pbar.Value += 2;
 			pbar.Value--;
-			if (Operators.CompareString(sio.SioSendData("AL~DR735J", 100), "OK", false) != 0)
+			if (sio.SioSendData("AL~DR735J", 100) != "OK")
 			{
 				return "ERROR";
 			}
@@ -341,32 +304,18 @@ namespace DR735_win
 			string text3;
 			for (int num = 0; num <= 999; num++)
 			{
-				bool flag4;
-				if (chkSelected.Checked && !dgv.Rows[num].Selected)
+				if (!(chkSelected.Checked && !dgv.Rows[num].Selected))
 				{
-					flag4 = false;
-				}
-				else
-				{
-					flag4 = true;
-				}
-				if (flag4)
-				{
-					bool flag5 = Operators.CompareString(Strings.Mid(strMem[num], 1, 2), "55", false) == 0;
-					if (flag5)
+					if (Strings.Mid(strMem[num], 1, 2) == "55")
 					{
-						string text = Strings.Mid(strMem[num], 15, 2) + Strings.Mid(strMem[num], 13, 2) + Strings.Mid(strMem[num], 11, 2) + Strings.Mid(strMem[num], 9, 2);
-						long num2 = checked((long)Math.Round(Conversion.Val("&H" + text)));
-						string text2 = Module1.CheckFreq(num2, 0, num);
-						bool flag6 = !string.IsNullOrEmpty(text2);
-						if (flag6)
+						string strFreq = Strings.Mid(strMem[num], 15, 2) + Strings.Mid(strMem[num], 13, 2) + Strings.Mid(strMem[num], 11, 2) + Strings.Mid(strMem[num], 9, 2);
+						long lngFreq = checked((long)Math.Round(Conversion.Val("&H" + strFreq)));
+						if (!string.IsNullOrEmpty(Module1.CheckFreq(lngFreq, 0, num)))
 						{
 							return "Memory NG:" + Conversions.ToString(num);
 						}
 					}
-					text3 = Module1.HexFix(checked(num * 64), 4);
-					flag5 = (Operators.CompareString(sio.SioSendData("AL~EEPEL" + text3 + "W" + strMem[num], 500), "OK", false) != 0);
-					if (flag5)
+					if (sio.SioSendData("AL~EEPEL" + Module1.HexFix(checked(num * 64), 4) + "W" + strMem[num], 500) != "OK")
 					{
 						return "ERROR";
 					}
@@ -465,7 +414,7 @@ namespace DR735_win
 				return text3;
 			}
 			MakeColor();
-			if (Operators.CompareString(sio.SioSendData("AL~EEPDL0080W" + strColor, 500), "OK", false) != 0)
+			if (sio.SioSendData("AL~EEPDL0080W" + strColor, 500) != "OK")
 			{
 				return "ERROR";
 			}
@@ -478,26 +427,26 @@ namespace DR735_win
 			}
 			strSettings = strRx;
 			MakeSettings();
-			if (Operators.CompareString(sio.SioSendData("AL~EEPDL0000W" + Strings.Mid(strSettings, 1, 128), 500), "OK", false) != 0)
+			if (sio.SioSendData("AL~EEPDL0000W" + Strings.Mid(strSettings, 1, 128), 500) != "OK")
 			{
 				return "ERROR";
 			}
-			if (Operators.CompareString(sio.SioSendData("AL~EEPDL0040W" + Strings.Mid(strSettings, 129, 128), 500), "OK", false) != 0)
+			if (sio.SioSendData("AL~EEPDL0040W" + Strings.Mid(strSettings, 129, 128), 500) != "OK")
 			{
 				return "ERROR";
 			}
 			pbar.Value += 2;
 			pbar.Value--;
 			MakeDTMF();
-			if (Operators.CompareString(sio.SioSendData("AL~EEPDL1700W" + Strings.Mid(strDTMF, 1, 128), 500), "OK", false) != 0)
+			if (sio.SioSendData("AL~EEPDL1700W" + Strings.Mid(strDTMF, 1, 128), 500) != "OK")
 			{
 				return "ERROR";
 			}
-			if (Operators.CompareString(sio.SioSendData("AL~EEPDL1740W" + Strings.Mid(strDTMF, 129, 128), 500), "OK", false) != 0)
+			if (sio.SioSendData("AL~EEPDL1740W" + Strings.Mid(strDTMF, 129, 128), 500) != "OK")
 			{
 				return "ERROR";
 			}
-			if (Operators.CompareString(sio.SioSendData("AL~EEPDL1780W" + Strings.Mid(strDTMF, 257, 128), 500), "OK", false) != 0)
+			if (sio.SioSendData("AL~EEPDL1780W" + Strings.Mid(strDTMF, 257, 128), 500) != "OK")
 			{
 				return "ERROR";
 			}
@@ -507,7 +456,7 @@ namespace DR735_win
 			{
 				pbar.Maximum--;
 			}
-			if (Operators.CompareString(sio.SioSendData("AL~RESET", 100), "OK", false) != 0)
+			if (sio.SioSendData("AL~RESET", 100) != "OK")
 			{
 				return "ERROR";
 			}
