@@ -47,9 +47,7 @@ namespace DR735_win {
             }
             while (i <= 15);
 
-            int num = 0;
-            int num5 = this.arSettingsLabel.Length - 1;
-            for (int i2 = num; i2 <= num5; i2++)
+            for (int i2 = 0; i2 < this.arSettingsLabel.Length; i2++)
             {
                 this.cmbSettings[i2] = new ComboBox();
                 this.lblSettings[i2] = new Label();
@@ -73,70 +71,52 @@ namespace DR735_win {
                 this.TabPage2.Controls.Add(this.lblSettings[i2]);
             }
 
-            string[] strArray = new string[] { "VFO", "Memory", "CALL" };
-            for (int index = 0; index < strArray.Length; index++)
+            foreach (string enabled in new string[] { "VFO", "Memory", "CALL" })
             {
-                string enabled = strArray[index];
                 this.cmbSettings[0].Items.Add(enabled);
                 this.cmbSettings[1].Items.Add(enabled);
             }
 
-            string[] strArray2 = new string[] { "Left", "Right" };
-            for (int num10 = 0; num10 < strArray2.Length; num10++)
+            foreach (string str2 in new string[] { "Left", "Right" })
             {
-                string str2 = strArray2[num10];
                 this.cmbSettings[2].Items.Add(str2);
             }
 
-            string[] strArray3 = new string[] { "VHF", "UHF", "AIR" };
-            for (int num9 = 0; num9 < strArray3.Length; num9++)
+            foreach (string str3 in new string[] { "VHF", "UHF", "AIR" })
             {
-                string str3 = strArray3[num9];
                 this.cmbSettings[3].Items.Add(str3);
             }
 
-            string[] strArray4 = new string[] { "UHF", "VHF", "AIR" };
-            for (int num2 = 0; num2 < strArray4.Length; num2++)
+            foreach (string str5 in new string[] { "UHF", "VHF", "AIR" })
             {
-                string str5 = strArray4[num2];
                 this.cmbSettings[4].Items.Add(str5);
             }
 
-            int num4 = -23;
-            int num7 = 23;
-            for (int num6 = num4; num6 <= num7; num6++)
+            for (int num6 = -23; num6 <= 23; num6++)
             {
                 this.cmbSettings[5].Items.Add(num6);
             }
 
-            string[] strArray5 = new string[] { "05", "10", "20", "30", "60", "BUSY" };
-            for (int num18 = 0; num18 < strArray5.Length; num18++)
+            foreach (string str6 in new string[] { "05", "10", "20", "30", "60", "BUSY" })
             {
-                string str6 = strArray5[num18];
                 this.cmbSettings[6].Items.Add(str6);
                 this.cmbSettings[7].Items.Add(str6);
             }
 
-            int num8 = 1;
-            int num11 = 5;
-            for (int num12 = num8; num12 <= num11; num12++)
+            for (int num12 = 1; num12 <= 5; num12++)
             {
                 this.cmbSettings[48].Items.Add(num12);
                 this.cmbSettings[49].Items.Add(num12);
             }
 
-            string[] strArray6 = new string[] { "OFF", "SQ", "ON" };
-            for (int num17 = 0; num17 < strArray6.Length; num17++)
+            foreach (string str7 in new string[] { "OFF", "SQ", "ON" })
             {
-                string str7 = strArray6[num17];
                 this.cmbSettings[8].Items.Add(str7);
                 this.cmbSettings[9].Items.Add(str7);
             }
 
-            string[] strArray7 = new string[] { "OFF", "ON" };
-            for (int num22 = 0; num22 < strArray7.Length; num22++)
+            foreach (string str7 in new string[] { "OFF", "ON" })
             {
-                string str7 = strArray7[num22];
                 this.cmbSettings[12].Items.Add(str7);
                 this.cmbSettings[16].Items.Add(str7);
                 this.cmbSettings[17].Items.Add(str7);
@@ -166,17 +146,13 @@ namespace DR735_win {
                 this.cmbSettings[13].Items.Add(num15);
             }
 
-            string[] strArray8 = new string[] { "OFF", "3", "5", "7", "10", "20" };
-            for (int num20 = 0; num20 < strArray8.Length; num20++)
+            foreach (string str8 in new string[] { "OFF", "3", "5", "7", "10", "20" })
             {
-                string str8 = strArray8[num20];
                 this.cmbSettings[14].Items.Add(str8);
             }
 
-            string[] strArray9 = new string[] { "ALL", "MEMORY", "GRADTN", "RAINBW" };
-            for (int num19 = 0; num19 < strArray9.Length; num19++)
+            foreach (string str8 in new string[] { "ALL", "MEMORY", "GRADTN", "RAINBW" })
             {
-                string str8 = strArray9[num19];
                 this.cmbSettings[15].Items.Add(str8);
             }
 
@@ -186,10 +162,8 @@ namespace DR735_win {
                 this.cmbSettings[19].Items.Add(num16);
             }
 
-            string[] strArray10 = new string[] { "OFF", "SUB TX", "MID TX", "LOW TX", "MAINTX", "M MONI", "M BAND" };
-            for (int num21 = 0; num21 < strArray10.Length; num21++)
+            foreach (string str8 in new string[] { "OFF", "SUB TX", "MID TX", "LOW TX", "MAINTX", "M MONI", "M BAND" })
             {
-                string str8 = strArray10[num21];
                 this.cmbSettings[20].Items.Add(str8);
             }
 
@@ -205,10 +179,8 @@ namespace DR735_win {
                 this.cmbSettings[22].Items.Add("r" + Strings.Format(num24, "00"));
             }
 
-            string[] strArray11 = new string[] { "APL", "APH", "P1A", "P1b", "P2A", "P2b", "P3A", "P3b", "P4A", "P4b", "P5A", "P5b", "CAL" };
-            for (int num25 = 0; num25 < strArray11.Length; num25++)
+            foreach (string str9 in new string[] { "APL", "APH", "P1A", "P1b", "P2A", "P2b", "P3A", "P3b", "P4A", "P4b", "P5A", "P5b", "CAL" })
             {
-                string str9 = strArray11[num25];
                 this.cmbSettings[21].Items.Add(str9);
                 this.cmbSettings[22].Items.Add(str9);
             }
@@ -230,10 +202,8 @@ namespace DR735_win {
                 this.cmbSettings[27].Items.Add(num28);
             }
 
-            string[] strArray12 = new string[] { "SKIP", "ALL", "FAV" };
-            for (int num29 = 0; num29 < strArray12.Length; num29++)
+            foreach (string str10 in new string[] { "SKIP", "ALL", "FAV" })
             {
-                string str10 = strArray12[num29];
                 this.cmbSettings[29].Items.Add(str10);
                 this.cmbSettings[30].Items.Add(str10);
             }
@@ -255,17 +225,13 @@ namespace DR735_win {
                 this.cmbSettings[33].Items.Add(num32);
             }
 
-            string[] strArray13 = new string[] { "ALERT", "1750", "2100", "1000", "1450" };
-            for (int num33 = 0; num33 < strArray13.Length; num33++)
+            foreach (string str12 in new string[] { "ALERT", "1750", "2100", "1000", "1450" })
             {
-                string str12 = strArray13[num33];
                 this.cmbSettings[34].Items.Add(str12);
             }
 
-            string[] strArray14 = new string[] { "AUTO", "ON", "HITEMP" };
-            for (int num34 = 0; num34 < strArray14.Length; num34++)
+            foreach (string str13 in new string[] { "AUTO", "ON", "HITEMP" })
             {
-                string str13 = strArray14[num34];
                 this.cmbSettings[35].Items.Add(str13);
             }
 
@@ -297,25 +263,19 @@ namespace DR735_win {
                 this.cmbSettings[46].Items.Add(num38);
             }
 
-            string[] strArray15 = new string[] { "COMMON", "L/R", "ALL" };
-            for (int num39 = 0; num39 < strArray15.Length; num39++)
+            foreach (string str14 in new string[] { "COMMON", "L/R", "ALL" })
             {
-                string str14 = strArray15[num39];
                 this.cmbSettings[50].Items.Add(str14);
             }
 
-            string[] strArray16 = new string[] { "OFF", "L", "R" };
-            for (int num40 = 0; num40 < strArray16.Length; num40++)
+            foreach (string str15 in new string[] { "OFF", "L", "R" })
             {
-                string str15 = strArray16[num40];
                 this.cmbSettings[52].Items.Add(str15);
             }
 
-            int num41 = 0;
-            int num42 = this.arSettingsLabel.Length - 1;
-            for (int num43 = num41; num43 <= num42; num43++)
+            for (int i2 = 0; i2 < this.arSettingsLabel.Length; i2++)
             {
-                this.cmbSettings[num43].SelectedIndex = 0;
+                this.cmbSettings[i2].SelectedIndex = 0;
             }
         }
 
@@ -345,9 +305,7 @@ namespace DR735_win {
             {
                 string chAdr = Module1.HexFix((int)adr, 4);
                 // 例 "AL~EEPDL00008R"
-                string str1;
-                str1 = "AL~EEPDL" + chAdr + "R"; 
-                this.strRx = this.sio.SioSendData(str1, 500);
+                this.strRx = this.sio.SioSendData("AL~EEPDL" + chAdr + "R", 500);
 
                 if (string.IsNullOrEmpty(this.strRx) || (this.strRx.Length != 128)) { return 1;}
                 this.strMem[ch] = this.strRx;
@@ -375,7 +333,7 @@ namespace DR735_win {
             }
             else
             {
-                if (Operators.CompareString(Strings.Mid(this.strMem[ch], 1, 2), "55", false) == 0)
+                if (Strings.Mid(this.strMem[ch], 1, 2) == "55")
                 {
                     string strFreq = Strings.Mid(this.strMem[ch], 15, 2) + Strings.Mid(this.strMem[ch], 13, 2) + Strings.Mid(this.strMem[ch], 11, 2) + Strings.Mid(this.strMem[ch], 9, 2);
                     num2 = (long)Math.Round(Conversion.Val("&H" + strFreq));
@@ -392,7 +350,7 @@ namespace DR735_win {
                 string cmdstr = "AL~EEPDL" + chAdr + "W" + this.strMem[ch];
 
                 // "OK"判定
-                if (Operators.CompareString(this.sio.SioSendData(cmdstr, 500), "OK", false) != 0)
+                if (this.sio.SioSendData(cmdstr, 500) != "OK")
                 {
                     s = "Memory NG";
                     return s;
@@ -425,7 +383,7 @@ namespace DR735_win {
         {
             long num2;
             string s = "";
-            if (Operators.CompareString(Strings.Mid(this.strVFO[ch], 1, 2), "55", false) == 0)
+            if (Strings.Mid(this.strVFO[ch], 1, 2) == "55")
             {
                 string strFreq = Strings.Mid(this.strVFO[ch], 15, 2) + Strings.Mid(this.strVFO[ch], 13, 2) + Strings.Mid(this.strVFO[ch], 11, 2) + Strings.Mid(this.strVFO[ch], 9, 2);
                 num2 = (long)Math.Round(Conversion.Val("&H" + strFreq));
@@ -439,7 +397,7 @@ namespace DR735_win {
 
             string chAdr = Module1.HexFix((int)adr, 4);
             string cmdstr = "AL~EEPDL" + chAdr + "W" + this.strVFO[ch];
-            if (Operators.CompareString(this.sio.SioSendData(cmdstr, 500), "OK", false) != 0)
+            if (this.sio.SioSendData(cmdstr, 500) != "OK")
             {
                 s = "VFO NG";
             }
