@@ -83,8 +83,7 @@ namespace DR735_win
         {
             string str = strColor;
             str = Strings.Mid(str, 3);
-            var loopTo = 15;
-            for (int i = 0, loopTo1 = loopTo; i <= loopTo1; i++)
+            for (int i = 0; i <= 15; i++)
             {
                 btnColor[i].BackColor = Color.FromArgb(Conversions.ToInteger("&H" + Strings.Mid(str, 1, 2)), Conversions.ToInteger("&H" + Strings.Mid(str, 3, 2)), Conversions.ToInteger("&H" + Strings.Mid(str, 5, 2)));
                 lblRGB[i].Text = "(" + Strings.Mid(str, 1, 2) + "," + Strings.Mid(str, 3, 2) + "," + Strings.Mid(str, 5, 2) + ")";
@@ -95,7 +94,7 @@ namespace DR735_win
         {
             strColor = "55";
             string strTmp;
-            for (int i = 0, loopTo = 15; i <= loopTo; i++)
+            for (int i = 0; i <= 15; i++)
             {
                 strTmp = Conversion.Hex(btnColor[i].BackColor.R);
                 while (Strings.Len(strTmp) < 2)
@@ -123,9 +122,9 @@ namespace DR735_win
                 strTmp = "";
                 for (int j = 0; j <= 15; j++)
                 {
-                    if (Operators.CompareString(Strings.Mid(str, j * 2 + 1, 2), "10", false) == 0)
+                    if (Strings.Mid(str, j * 2 + 1, 2) == "10")
                         strTmp += "-";
-                    else if (Operators.CompareString(Strings.Mid(str, j * 2 + 1, 1), "0", false) == 0)
+                    else if (Strings.Mid(str, j * 2 + 1, 1) == "0")
                         strTmp += Strings.Mid(str, j * 2 + 2, 1);
                     else
                         break;

@@ -13,13 +13,9 @@ namespace DR735_win
             int i = 0;
 
             // Initialize for unused channel
+            for (i = 0; i <= 21; i += 1)
             {
-                var withBlock = dgvp;
-                var loopTo = 21;
-                for (i = 0; i <= loopTo; i += 1)
-                {
-                    withBlock[i, ch].Value = "";
-                }
+                dgvp[i, ch].Value = "";
             }
 
             string strData;
@@ -197,8 +193,7 @@ namespace DR735_win
 
                 // Name
                 strName = "";
-                var loopTo1 = 59;
-                for (i = 49; i <= loopTo1; i += 2)
+                for (i = 49; i <= 59; i += 2)
                 {
                     idxNum = Conversions.ToInteger("&H" + Strings.Mid(strData, i, 2));
                     if (idxNum >= 48 & idxNum < 96)

@@ -106,7 +106,7 @@ namespace DR735_win
 		        strTmp = Regex.Replace(strTmp, @"\.", "");
             } else if (Regex.IsMatch(record[(int)csv.freq], @"^\d{3}$")) {
               strTmp = record[(int)csv.freq] + "000000";
-            } else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(record[(int)csv.freq], "", false) == 0) {
+            } else if (record[(int)csv.freq] == "") {
               blankFreq = true;
             }  else {
                   MessageBox.Show("Freq NG : Line=" + (num + 1), "ERROR");
@@ -157,7 +157,7 @@ namespace DR735_win
 
                 strTmp = (s_sft[0] + s_sft[1]);
             }
-            else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(record[(int)csv.sfreq], "", false) == 0)
+            else if (record[(int)csv.sfreq] == "")
             {
                 strTmp = "0";
             }
@@ -175,15 +175,15 @@ namespace DR735_win
             StringType.MidStmtStr(ref s, 17, 8, strTmp);
 
             //シフトの計算
-            if (Operators.CompareString(record[(int)csv.shift], "", false) == 0)
+            if (record[(int)csv.shift] == "")
             {
                StringType.MidStmtStr(ref s, 25, 2, "00");
             }
-            else if (Operators.CompareString(record[(int)csv.shift], "-", false) == 0)
+            else if (record[(int)csv.shift] == "-")
             {
                 StringType.MidStmtStr(ref s, 25, 2, "01");
             }
-            else if (Operators.CompareString(record[(int)csv.shift], "+", false) == 0)
+            else if (record[(int)csv.shift] == "+")
             {
                 StringType.MidStmtStr(ref s, 25, 2, "02");
             }
@@ -193,19 +193,19 @@ namespace DR735_win
                 break; 
             }
 
-            if (Operators.CompareString(record[(int)csv.subtone], "", false) == 0)
+            if (record[(int)csv.subtone] == "")
             {
                 StringType.MidStmtStr(ref s, 27, 2, "00");
             }
-            else if (Operators.CompareString(record[(int)csv.subtone], "TONE", false) == 0)
+            else if (record[(int)csv.subtone] == "TONE")
             {
                 StringType.MidStmtStr(ref s, 27, 2, "01");
             }
-            else if (Operators.CompareString(record[(int)csv.subtone], "TSQ", false) == 0)
+            else if (record[(int)csv.subtone] == "TSQ")
             {
                 StringType.MidStmtStr(ref s, 27, 2, "03");
             }
-            else if (Operators.CompareString(record[(int)csv.subtone], "DCS", false) == 0)
+            else if (record[(int)csv.subtone] == "DCS")
             {
                 StringType.MidStmtStr(ref s, 27, 2,"0C");
             }
@@ -216,7 +216,7 @@ namespace DR735_win
             }
 
             //T-codeの計算
-            if (Operators.CompareString(record[(int)csv.tenc], "", false) == 0) { } else {
+            if (record[(int)csv.tenc] == "") { } else {
             strTmp = record[(int)csv.tenc];
             for (i_c = 0; i_c <= (Module1.arTone.Length - 1); i_c++)
             {
@@ -232,7 +232,7 @@ namespace DR735_win
             }
             }
 
-            if (Operators.CompareString(record[(int)csv.tdec], "", false) == 0) { } else { 
+            if (record[(int)csv.tdec] == "") { } else { 
             strTmp = record[(int)csv.tdec];
             for (i_c = 0; i_c <= (Module1.arTone.Length - 1); i_c++)
             {
@@ -248,7 +248,7 @@ namespace DR735_win
             }
 
             //DCS codeの計算
-            if (Operators.CompareString(record[(int)csv.dcs], "", false) == 0) { } else { 
+            if (record[(int)csv.dcs] == "") { } else { 
             strTmp = record[(int)csv.dcs];
 
             while (strTmp.Length < 3) {
@@ -270,15 +270,15 @@ namespace DR735_win
             }
 
            //Powerの読み込み
-            if (Operators.CompareString(record[(int)csv.power], "", false) == 0 | Operators.CompareString(record[(int)csv.power], "H", false)==0)
+            if (record[(int)csv.power] == "" || record[(int)csv.power] == "H")
             {
                 StringType.MidStmtStr(ref s, 37, 2, "00");
             }
-            else if (Operators.CompareString(record[(int)csv.power], "M", false) == 0)
+            else if (record[(int)csv.power] == "M")
             {
                 StringType.MidStmtStr(ref s, 37, 2, "01");
             }
-            else if (Operators.CompareString(record[(int)csv.power], "L", false) == 0)
+            else if (record[(int)csv.power] == "L")
             {
                 StringType.MidStmtStr(ref s,37, 2, "02");
             }
@@ -289,11 +289,11 @@ namespace DR735_win
             }
 
             //BCLの読み込み
-            if (Operators.CompareString(record[(int)csv.bcl], "", false) == 0)
+            if (record[(int)csv.bcl] == "")
             {
                 StringType.MidStmtStr(ref s, 39, 2, "00");
             }
-            else if (Operators.CompareString(record[(int)csv.bcl], "*", false) == 0)
+            else if (record[(int)csv.bcl] == "*")
             {
                 StringType.MidStmtStr(ref s, 39, 2, "01");
             }
@@ -304,23 +304,23 @@ namespace DR735_win
             }
 
             //modeの読み込み
-            if (Operators.CompareString(record[(int)csv.wave], "", false) == 0 | Operators.CompareString(record[(int)csv.wave], "AUTO", false) == 0)
+            if (record[(int)csv.wave] == "" || record[(int)csv.wave] == "AUTO")
             {
                 StringType.MidStmtStr(ref s, 41, 2, "80");
             }
-            else if (Operators.CompareString(record[(int)csv.wave], "FM", false) == 0)
+            else if (record[(int)csv.wave] == "FM")
             {
                 StringType.MidStmtStr(ref s, 41, 2, "00");
             }
-            else if (Operators.CompareString(record[(int)csv.wave], "NFM", false) == 0)
+            else if (record[(int)csv.wave] == "NFM")
             {
                 StringType.MidStmtStr(ref s, 41, 2, "01");
             }
-            else if (Operators.CompareString(record[(int)csv.wave], "AM", false) == 0)
+            else if (record[(int)csv.wave] == "AM")
             {
                 StringType.MidStmtStr(ref s, 41, 2, "02");
             }
-            else if (Operators.CompareString(record[(int)csv.wave], "NAM", false) == 0)
+            else if (record[(int)csv.wave] == "NAM")
             {
                 StringType.MidStmtStr(ref s, 41, 2, "03");
             }
@@ -331,11 +331,11 @@ namespace DR735_win
             }
 
             //hetero
-            if (Operators.CompareString(record[(int)csv.hetero], "", false) == 0)
+            if (record[(int)csv.hetero] == "")
             {
                 StringType.MidStmtStr(ref s, 43, 2, "00");
             }
-            else if (Operators.CompareString(record[(int)csv.hetero], "*", false) == 0)
+            else if (record[(int)csv.hetero] == "*")
             {
                 StringType.MidStmtStr(ref s, 43, 2, "01");
             }
@@ -346,11 +346,11 @@ namespace DR735_win
             }
 
             //bell
-            if (Operators.CompareString(record[(int)csv.bell], "", false) == 0)
+            if (record[(int)csv.bell] == "")
             {
                 StringType.MidStmtStr(ref s, 47, 2, "00");
             }
-            else if (Operators.CompareString(record[(int)csv.bell], "*", false) == 0)
+            else if (record[(int)csv.bell] == "*")
             {
                 StringType.MidStmtStr(ref s, 47, 2, "01");
             }
@@ -361,11 +361,11 @@ namespace DR735_win
             }
 
             //DCSOn/Off
-            if (Operators.CompareString(record[(int)csv.dcsOff], "", false) == 0)
+            if (record[(int)csv.dcsOff] == "")
             {
                 StringType.MidStmtStr(ref s, 61, 2, "00");
             }
-            else if (Operators.CompareString(record[(int)csv.dcsOff], "*", false) == 0)
+            else if (record[(int)csv.dcsOff] == "*")
             {
                 StringType.MidStmtStr(ref s, 61, 2, "01");
             }
@@ -376,7 +376,7 @@ namespace DR735_win
             }
 
             //Color Sub-band
-	        if (Operators.CompareString(record[(int)csv.color0], "", false) == 0)
+	        if (record[(int)csv.color0] == "")
 	        { } else {
                 if (Regex.IsMatch(record[(int)csv.color0],@"^CL[0-9A-F]$")) {
                     strTmp = Regex.Replace(record[(int)csv.color0], "CL", "");
@@ -388,7 +388,7 @@ namespace DR735_win
 	        }
 	
             //Color RX
-	        if (Operators.CompareString(record[(int)csv.color1], "", false) == 0)
+	        if (record[(int)csv.color1] == "")
 	        { } else {
                 if (Regex.IsMatch(record[(int)csv.color1],@"^CL[0-9A-F]$")) {
                     strTmp = Regex.Replace(record[(int)csv.color1], "CL", "");
@@ -400,7 +400,7 @@ namespace DR735_win
 	        }
 
             //Color TX
-   	        if (Operators.CompareString(record[(int)csv.color2], "", false) == 0)
+   	        if (record[(int)csv.color2] == "")
     	    {} else {
                 if (Regex.IsMatch(record[(int)csv.color2],@"^CL[0-9A-F]$")) {
                     strTmp = Regex.Replace(record[(int)csv.color2], "CL", "");
@@ -414,7 +414,7 @@ namespace DR735_win
             //メモリーバンクの処理
             strTmp = record[(int)csv.bank];
             if (Regex.IsMatch(strTmp, @"^[ *-]*$")) {
-                if (Operators.CompareString(strTmp, "", false) == 0)
+                if (strTmp == "")
                 { } else {
                     strTmp = Regex.Replace(strTmp, " ", "");
                     if (!(strTmp.Length == 10)) {
@@ -424,7 +424,7 @@ namespace DR735_win
                     int bankCh = 0;
                     for (i_c = 1; i_c <= 10; i_c++)
                     {
-                        if (Operators.CompareString(Strings.Mid(strTmp, i_c, 1), "*", false) == 0)
+                        if (Strings.Mid(strTmp, i_c, 1) == "*")
                         {
                             bankCh += Module1.arBankMaskBit[i_c];
                         }
@@ -439,7 +439,7 @@ namespace DR735_win
             }
 
             //メモリーチャンネルの処理
-	        if (Operators.CompareString(record[(int)csv.pch], "", false) == 0)
+	        if (record[(int)csv.pch] == "")
 	        { } else {
                 if (Regex.IsMatch(record[(int)csv.pch],@"^\d{1,3}$")) {
                 strTmp = Module1.HexFix((int)Math.Round(Conversion.Val(record[(int)csv.pch]) + 32768), 4);
@@ -451,11 +451,11 @@ namespace DR735_win
                 }
             }
                 
-            if (Operators.CompareString(record[(int)csv.skip], "", false) == 0)
+            if (record[(int)csv.skip] == "")
             {
                 StringType.MidStmtStr(ref s, 3, 2, "00");
             }
-            else if (Operators.CompareString(record[(int)csv.skip], "*", false) == 0)
+            else if (record[(int)csv.skip] == "*")
             {
                 StringType.MidStmtStr(ref s, 3, 2, "01");
             }
@@ -465,11 +465,11 @@ namespace DR735_win
                 break; 
            }
 
-            if (Operators.CompareString(record[(int)csv.pri], "", false) == 0)
+            if (record[(int)csv.pri] == "")
             {
                 StringType.MidStmtStr(ref s, 5, 2, "00");
             }
-            else if (Operators.CompareString(record[(int)csv.pri], "*", false) == 0)
+            else if (record[(int)csv.pri] == "*")
             {
                 StringType.MidStmtStr(ref s, 5, 2, "01");
             }

@@ -15,25 +15,13 @@ namespace DR735_win
 
         private void Form1_Load(object sender, global::System.EventArgs e)
         {
-            global::System.Collections.Generic.IEnumerator<string> portNames = null;
             PutControls();
             this.TITLE_FREQ_RANGE = " [" + Module1.AIR_L / 1000000.0 + "-" + Module1.AIR_H / 1000000.0 + " / " + Module1.VHF_L / 1000000.0 + "-" + Module1.VHF_H / 1000000.0 + " / " + Module1.UHF_L / 1000000.0 + "-" + Module1.UHF_H / 1000000.0 + " MHz]";
             base.Text = GetType().Assembly.GetName().Name + this.TITLE_FREQ_RANGE;
             this.Height = 515;
-            try
+            foreach (string portName in My.MyProject.Computer.Ports.SerialPortNames)
             {
-                portNames = My.MyProject.Computer.Ports.SerialPortNames.GetEnumerator();
-                while (portNames.MoveNext())
-                {
-                    string portName = portNames.Current;
-                    cmbCom.Items.Add(portName);
-                }
-            }
-
-            finally
-            {
-                if (portNames is object)
-                    portNames.Dispose();
+                cmbCom.Items.Add(portName);
             }
 
             if (cmbCom.Items.Count > 0)
@@ -42,7 +30,7 @@ namespace DR735_win
             chkSelected.Checked = DR735_win.My.MySettingsProperty.Settings.chkSelected;
             sio.COMM = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToString(cmbCom.SelectedItem);
             {
-                for (int i = 0, loopTo = NUM_CH; i <= loopTo; i += 1)
+                for (int i = 0; i <= NUM_CH; i += 1)
                 {
                     dgv.Rows.Add();
                     if (i < 1000)
@@ -98,7 +86,7 @@ namespace DR735_win
             strVFO[4] = this.strVHFdef;
             strVFO[5] = this.strAIRdef;
             {
-                for (int i = 0, loopTo1 = 5; i <= loopTo1; i += 1)
+                for (int i = 0; i <= 5; i += 1)
                 {
                     dgv2.Rows.Add();
                     ExpandMem(i, dgv2);
@@ -117,7 +105,7 @@ namespace DR735_win
             dgv2.Height = 148;
             dgv2.Width = 732;
             {
-                for (int i = 0, loopTo2 = 9; i <= loopTo2; i += 1)
+                for (int i = 0; i <= 9; i += 1)
                 {
                     dgvDTMF.Rows.Add();
                     dgvDTMF.Rows[i].HeaderCell.Value = Strings.Format(i + 1, "00");

@@ -236,8 +236,7 @@ namespace DR735_win
 				try
 				{
 					string[] strRowData = File.ReadAllLines(strFilePath, Enc2);
-					int loopTo = (int)(strRowData.Length - 1L);
-					for (i = 0; i <= loopTo; i++)
+					for (i = 0; i < strRowData.Length; i++)
 					{
 						strAryTmp = Strings.Split(strRowData[i], ":", 2, CompareMethod.Binary);
 						if (Regex.IsMatch(strAryTmp[0], @"^CH\d{1,4}$"))

@@ -128,57 +128,50 @@ namespace DR735_win
 			txtName.Text = "";
 
 			string[] arr1 = new string[] {"OFF", "-", "+"};
-			foreach (string ar1 in arr1)
+			foreach (string a in arr1)
 			{
-				var a = ar1;
 				cmbShift.Items.Add(a);
 			}
 			cmbShift.SelectedIndex = 0;
 
 			string[] arr2 = new string[] {"OFF", "TONE", "TSQ", "DCS"};
-			foreach (string ar2 in arr2)
+			foreach (string a in arr2)
 			{
-				var a = ar2;
 				cmbSubtone.Items.Add(a);
 			}
 			cmbSubtone.SelectedIndex = 0;
 
-			foreach (object ar3 in Module1.arTone)
+			foreach (string a in Module1.arTone)
 			{
-				var a = Conversions.ToString(ar3);
 				cmbTenc.Items.Add(a);
 				cmbTdec.Items.Add(a);
 			}
 			cmbTenc.SelectedIndex = 8;
 			cmbTdec.SelectedIndex = 8;
 
-			foreach (object ar4 in Module1.arDcs)
+			foreach (string b in Module1.arDcs)
 			{
-				var b = Conversions.ToString(ar4);
 				cmbDCS.Items.Add(b);
 			}
 			cmbDCS.SelectedIndex = 0;
 
 			string[] arr5 = new string[] {"HIGH", "MID", "LOW"};
-			foreach (string ar5 in arr5)
+			foreach (string a in arr5)
 			{
-				var a = ar5;
 				cmbPow.Items.Add(a);
 			}
 			cmbPow.SelectedIndex = 0;
 
 			string[] arr6 = new string[] {"AUTO", "FM", "NFM", "AM", "NAM"};
-			foreach (string ar6 in arr6)
+			foreach (string a in arr6)
 			{
-				var a = ar6;
 				cmbWave.Items.Add(a);
 			}
 			cmbWave.SelectedIndex = 0;
 
 			string[] arr7 = new string[] {"OFF", "ON"};
-			foreach (string ar7 in arr7)
+			foreach (string a in arr7)
 			{
-				var a = ar7;
 				cmbBclo.Items.Add(a);
 				cmbBell.Items.Add(a);
 				cmbDcsOff.Items.Add(a);
@@ -192,16 +185,14 @@ namespace DR735_win
 			cmbPri.SelectedIndex = 0;
 
 			string[] arr8 = new string[] {"Normal", "Reverse"};
-			foreach (string ar8 in arr8)
+			foreach (string a in arr8)
 			{
-				var a = ar8;
 				cmbHetero.Items.Add(a);
 			}
 			cmbHetero.SelectedIndex = 0;
 
-			foreach (object ar9 in Module1.arColor)
+			foreach (string a in Module1.arColor)
 			{
-				var a = Conversions.ToString(ar9);
 				cmbCol0.Items.Add(a);
 				cmbCol1.Items.Add(a);
 				cmbCol2.Items.Add(a);
@@ -219,9 +210,8 @@ namespace DR735_win
 			cmbPch.Items.Add("OFF");
 			cmbPch.SelectedIndex = 1000;
 
-			foreach (object ar10 in Module1.arStep)
+			foreach (string a in Module1.arStep)
 			{
-				var a = Conversions.ToString(ar10);
 				cmbStep.Items.Add(a);
 			}
 			cmbStep.SelectedIndex = 0;
@@ -386,7 +376,7 @@ namespace DR735_win
 				data = Strings.Mid(data, 7, 2) + Strings.Mid(data, 5, 2) + Strings.Mid(data, 3, 2) + Strings.Mid(data, 1, 2);
 				StringType.MidStmtStr(ref strEdit, 9, 8, data);
 
-				if (Operators.CompareString(txtSfreq.Text, "", false) == 0)
+				if (txtSfreq.Text == "")
 				{
 					data = "0";
 				}
@@ -445,12 +435,11 @@ namespace DR735_win
 				StringType.MidStmtStr(ref strEdit, 47, 2, Module1.HexFix(cmbBell.SelectedIndex, 2));
 
 				StringType.MidStmtStr(ref strEdit, 49, 12, "000000000000");
-				if (Operators.CompareString(txtName.Text, "", false) == 0)
+				if (txtName.Text == "")
 				{}
 				else
 				{
-					var loopTo = Strings.Len(txtName.Text);
-					for (int n = 1; n <= loopTo; n++)
+					for (int n = 1; n <= Strings.Len(txtName.Text); n++)
 					{
 						data = Strings.Mid(txtName.Text, n, 1);
 						var iposit = Module1.strName.IndexOf(data);
