@@ -180,20 +180,7 @@ namespace Microsoft.VisualBasic.CompilerServices
         public static string ToString(object Value)
         {
             if (Value == null) return null;
-            if (Value is bool) return (bool)Value ? "True" : "False";
-            if (Value is double) return ((double)Value).ToString("G", CultureInfo.CurrentCulture);
             return Convert.ToString(Value, CultureInfo.CurrentCulture);
-        }
-    }
-
-    public static class Operators
-    {
-        public static int CompareString(string Left, string Right, bool TextCompare)
-        {
-            int result = TextCompare
-                ? string.Compare(Left ?? "", Right ?? "", StringComparison.CurrentCultureIgnoreCase)
-                : string.CompareOrdinal(Left ?? "", Right ?? "");
-            return Math.Sign(result);
         }
     }
 }
