@@ -18,29 +18,29 @@ namespace DR735_win {
                 this.lblRGB[i] = new Label();
 
 
-                var  withBlock = this.btnColor[i];
-                withBlock.Font = new Font("ＭＳ ゴシック", 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
-                withBlock.Name = "btnColor" + i.ToString();
-                withBlock.Size = new Size(55, 20);
-                withBlock.Text = "";
-                withBlock.Location = new Point(20 + (withBlock.Size.Width + 5) * (i % 10), 213 + (i / 10) * 60);
-                withBlock.TabStop = false;
+                var  button = this.btnColor[i];
+                button.Font = new Font("ＭＳ ゴシック", 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+                button.Name = "btnColor" + i.ToString();
+                button.Size = new Size(55, 20);
+                button.Text = "";
+                button.Location = new Point(20 + (button.Size.Width + 5) * (i % 10), 213 + (i / 10) * 60);
+                button.TabStop = false;
                 //ここでクリックイベントと関連付け
-                withBlock.Click += this.btnColor_click;
+                button.Click += this.btnColor_click;
                 this.TabPage1.Controls.Add(this.btnColor[i]);
 
-                var withBlock2 = this.lblColor[i];
-                withBlock2.Size = new Size(40, 20);
-                withBlock2.Text = "CL" + Conversion.Hex(i);
-                withBlock2.Location = new Point(35 + (withBlock2.Size.Width + 20) * (i % 10), 200 + (i / 10) * 60);
-                withBlock2.TabStop = false;
+                var colorLabel = this.lblColor[i];
+                colorLabel.Size = new Size(40, 20);
+                colorLabel.Text = "CL" + Conversion.Hex(i);
+                colorLabel.Location = new Point(35 + (colorLabel.Size.Width + 20) * (i % 10), 200 + (i / 10) * 60);
+                colorLabel.TabStop = false;
                 this.TabPage1.Controls.Add(this.lblColor[i]);
 
-               var  withBlock3 = this.lblRGB[i];
-                withBlock3.Size = new Size(60, 20);
-                withBlock3.Text = "CL" + Conversion.Hex(i);
-                withBlock3.Location = new Point(20 + (withBlock3.Size.Width + 0) * (i % 10), 235 + (i / 10) * 60);
-                withBlock3.TabStop = false;
+               var  rgbLabel = this.lblRGB[i];
+                rgbLabel.Size = new Size(60, 20);
+                rgbLabel.Text = "CL" + Conversion.Hex(i);
+                rgbLabel.Location = new Point(20 + rgbLabel.Size.Width * (i % 10), 235 + (i / 10) * 60);
+                rgbLabel.TabStop = false;
                 this.TabPage1.Controls.Add(this.lblRGB[i]);
 
                 i++;

@@ -346,7 +346,7 @@ namespace DR735_win
 			StringType.MidStmtStr(ref strEdit, 5, 2, Module1.HexFix(cmbPri.SelectedIndex, 2));
 
 			string data;
-			if (Regex.IsMatch(txtFreq.Text, @"^\d{3}[.,]\d{0,6}$") == true)
+			if (Regex.IsMatch(txtFreq.Text, @"^\d{3}[.,]\d{0,6}$"))
 			{
 				data = txtFreq.Text;
 				while (!(Strings.Len(data) == 10))
@@ -354,7 +354,7 @@ namespace DR735_win
 				data = Regex.Replace(data, @"\.", "");
 				data = Regex.Replace(data, @",", "");
 			}
-			else if (Regex.IsMatch(txtFreq.Text, @"^\d{3}$") == true)
+			else if (Regex.IsMatch(txtFreq.Text, @"^\d{3}$"))
 			{
 				data = txtFreq.Text + "000000";
 			}
@@ -380,11 +380,11 @@ namespace DR735_win
 				{
 					data = "0";
 				}
-				else if (Regex.IsMatch(txtSfreq.Text, @"^\d{1,2}$") == true)
+				else if (Regex.IsMatch(txtSfreq.Text, @"^\d{1,2}$"))
 				{
 					data = txtSfreq.Text + "000000";
 				}
-				else if (Regex.IsMatch(txtSfreq.Text, @"^\d{0,2}[.,]\d{0,6}$") == true)
+				else if (Regex.IsMatch(txtSfreq.Text, @"^\d{0,2}[.,]\d{0,6}$"))
 				{
 					txtSfreq.Text = Regex.Replace(txtSfreq.Text, @",", ".");
 					string[] strFreq = Strings.Split(txtSfreq.Text, ".", 2, CompareMethod.Binary);
@@ -463,7 +463,7 @@ namespace DR735_win
 				int i = 1;
 				do
 				{
-					if (chkBank[i].Checked == true)
+					if (chkBank[i].Checked)
 					{
 						bankCh += Module1.arBankMaskBit[i];
 					}
